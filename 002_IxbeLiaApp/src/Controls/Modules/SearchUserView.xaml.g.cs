@@ -1,0 +1,15 @@
+using IxbeLia.App.Controls.Base;
+
+namespace IxbeLia.App.Controls.Modules
+{
+    /// <summary>
+    /// SearchUserView
+    /// </summary>
+    public sealed partial class SearchUserView : SearchComponent
+    {
+        public SearchUserView()
+        {
+            this.InitializeComponent();
+        }
+    }
+}
