@@ -165,7 +165,7 @@ public sealed class Extend : pb::IMessage<Extend>
 
   /// <summary>Field number for the "origDynType" field.</summary>
   public const int OrigDynTypeFieldNumber = 8;
-  private global::Zalrivan.Dynamic.Gateway.DynamicType origDynType_ = global::Zalrivan.Dynamic.Gateway.DynamicType.None;
+  private global::Zalrivan.Dynamic.Gateway.DynamicType origDynType_ = global::Zalrivan.Dynamic.Gateway.DynamicType.DynNone;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public global::Zalrivan.Dynamic.Gateway.DynamicType OrigDynType {
@@ -352,7 +352,7 @@ public sealed class Extend : pb::IMessage<Extend>
     if (OrigImgUrl.Length != 0) hash ^= OrigImgUrl.GetHashCode();
     hash ^= origDesc_.GetHashCode();
     hash ^= desc_.GetHashCode();
-    if (OrigDynType != global::Zalrivan.Dynamic.Gateway.DynamicType.None) hash ^= OrigDynType.GetHashCode();
+    if (OrigDynType != global::Zalrivan.Dynamic.Gateway.DynamicType.DynNone) hash ^= OrigDynType.GetHashCode();
     if (ShareType.Length != 0) hash ^= ShareType.GetHashCode();
     if (ShareScene.Length != 0) hash ^= ShareScene.GetHashCode();
     if (IsFastShare != false) hash ^= IsFastShare.GetHashCode();
@@ -417,7 +417,7 @@ public sealed class Extend : pb::IMessage<Extend>
     // length-prefixed element, and an empty list writes nothing.
     origDesc_.WriteTo(ref output, _repeated_origDesc_codec);
     desc_.WriteTo(ref output, _repeated_desc_codec);
-    if (OrigDynType != global::Zalrivan.Dynamic.Gateway.DynamicType.None) {
+    if (OrigDynType != global::Zalrivan.Dynamic.Gateway.DynamicType.DynNone) {
       // Field 8 with varint wire type 0 gives 8 * 8 + 0 = 64. The enum is written as its int
       // value, so unknown numeric values survive a round trip.
       output.WriteRawTag(64);
@@ -495,7 +495,7 @@ public sealed class Extend : pb::IMessage<Extend>
     }
     size += origDesc_.CalculateSize(_repeated_origDesc_codec);
     size += desc_.CalculateSize(_repeated_desc_codec);
-    if (OrigDynType != global::Zalrivan.Dynamic.Gateway.DynamicType.None) {
+    if (OrigDynType != global::Zalrivan.Dynamic.Gateway.DynamicType.DynNone) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) OrigDynType);
     }
     if (ShareType.Length != 0) {
@@ -566,7 +566,7 @@ public sealed class Extend : pb::IMessage<Extend>
     // Description.
     origDesc_.Add(other.origDesc_);
     desc_.Add(other.desc_);
-    if (other.OrigDynType != global::Zalrivan.Dynamic.Gateway.DynamicType.None) {
+    if (other.OrigDynType != global::Zalrivan.Dynamic.Gateway.DynamicType.DynNone) {
       OrigDynType = other.OrigDynType;
     }
     if (other.ShareType.Length != 0) {

@@ -90,7 +90,7 @@ namespace Zalrivan.Dynamic.Gateway {
     /// Unspecific is the proto3 zero value and counts as "not set" for writing, merging and
     /// hashing.
     /// </summary>
-    private global::Zalrivan.Dynamic.Gateway.ThreePointType type_ = global::Zalrivan.Dynamic.Gateway.ThreePointType.ThreePointTypeUnspecific;
+    private global::Zalrivan.Dynamic.Gateway.ThreePointType type_ = global::Zalrivan.Dynamic.Gateway.ThreePointType.TpNone;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public global::Zalrivan.Dynamic.Gateway.ThreePointType Type {
@@ -261,7 +261,7 @@ namespace Zalrivan.Dynamic.Gateway {
       int hash = 1;
       // Default-valued fields are left out of the hash, which matches them being left out of the
       // wire form.
-      if (Type != global::Zalrivan.Dynamic.Gateway.ThreePointType.ThreePointTypeUnspecific) hash ^= Type.GetHashCode();
+      if (Type != global::Zalrivan.Dynamic.Gateway.ThreePointType.TpNone) hash ^= Type.GetHashCode();
       if (itemCase_ == ItemOneofCase.Default) hash ^= Default.GetHashCode();
       if (itemCase_ == ItemOneofCase.AutoPlayer) hash ^= AutoPlayer.GetHashCode();
       if (itemCase_ == ItemOneofCase.Share) hash ^= Share.GetHashCode();
@@ -295,7 +295,7 @@ namespace Zalrivan.Dynamic.Gateway {
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
       // Proto3 scalars are written only when non-default. A Type of Unspecific produces no bytes,
       // and a reader gets the same default back.
-      if (Type != global::Zalrivan.Dynamic.Gateway.ThreePointType.ThreePointTypeUnspecific) {
+      if (Type != global::Zalrivan.Dynamic.Gateway.ThreePointType.TpNone) {
         // Tag 8 is field 1 with wire type 0 (varint): 1*8+0.
         output.WriteRawTag(8);
         output.WriteEnum((int) Type);
@@ -342,7 +342,7 @@ namespace Zalrivan.Dynamic.Gateway {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
-      if (Type != global::Zalrivan.Dynamic.Gateway.ThreePointType.ThreePointTypeUnspecific) {
+      if (Type != global::Zalrivan.Dynamic.Gateway.ThreePointType.TpNone) {
         // The leading 1 is the tag byte. Every field number here is below 16, so each tag fits in
         // one varint byte.
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Type);
@@ -385,7 +385,7 @@ namespace Zalrivan.Dynamic.Gateway {
       }
       // Unspecific is the proto3 default, so it never overwrites a value already set here. A
       // default in other cannot be told apart from a value that was absent.
-      if (other.Type != global::Zalrivan.Dynamic.Gateway.ThreePointType.ThreePointTypeUnspecific) {
+      if (other.Type != global::Zalrivan.Dynamic.Gateway.ThreePointType.TpNone) {
         Type = other.Type;
       }
       // Oneof merge only acts on the case that is set in other. If this instance holds a different

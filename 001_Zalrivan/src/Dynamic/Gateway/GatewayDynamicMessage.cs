@@ -9,7 +9,7 @@ namespace Zalrivan.Dynamic.Gateway {
 
   /// <summary>
   /// A poll-vote request message. Fields left at their defaults (zero, empty, false or
-  /// VoteStatusPending) are never written, so a receiver cannot tell "unset" from "set to default".
+  /// VoteStatus.Normal) are never written, so a receiver cannot tell "unset" from "set to default".
   /// </summary>
   public sealed class DynVoteReq : pb::IMessage<DynVoteReq>
       , pb::IBufferMessage
@@ -97,10 +97,10 @@ namespace Zalrivan.Dynamic.Gateway {
     /// <summary>Field number for the "status" field.</summary>
     public const int StatusFieldNumber = 3;
     /// <summary>
-    /// VoteStatusPending is the proto3 zero value. It is treated as "not present" by hashing,
+    /// VoteStatus.Normal is the proto3 zero value. It is treated as "not present" by hashing,
     /// writing, sizing and merging.
     /// </summary>
-    private global::Zalrivan.Dynamic.Gateway.VoteStatus status_ = global::Zalrivan.Dynamic.Gateway.VoteStatus.VoteStatusPending;
+    private global::Zalrivan.Dynamic.Gateway.VoteStatus status_ = global::Zalrivan.Dynamic.Gateway.VoteStatus.Normal;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -173,7 +173,7 @@ namespace Zalrivan.Dynamic.Gateway {
       hash ^= votes_.GetHashCode();
       // Default-valued fields are left out of the hash, matching how they are skipped on the wire.
       // Two messages that compare equal therefore hash equal.
-      if (Status != global::Zalrivan.Dynamic.Gateway.VoteStatus.VoteStatusPending) hash ^= Status.GetHashCode();
+      if (Status != global::Zalrivan.Dynamic.Gateway.VoteStatus.Normal) hash ^= Status.GetHashCode();
       if (DynamicId.Length != 0) hash ^= DynamicId.GetHashCode();
       if (Share != false) hash ^= Share.GetHashCode();
       if (_unknownFields != null) {
@@ -207,7 +207,7 @@ namespace Zalrivan.Dynamic.Gateway {
         output.WriteInt64(VoteId);
       }
       votes_.WriteTo(ref output, _repeated_votes_codec);
-      if (Status != global::Zalrivan.Dynamic.Gateway.VoteStatus.VoteStatusPending) {
+      if (Status != global::Zalrivan.Dynamic.Gateway.VoteStatus.Normal) {
         // 24 = (3 << 3) | 0: field 3, varint enum.
         output.WriteRawTag(24);
         output.WriteEnum((int) Status);
@@ -240,7 +240,7 @@ namespace Zalrivan.Dynamic.Gateway {
         size += 1 + pb::CodedOutputStream.ComputeInt64Size(VoteId);
       }
       size += votes_.CalculateSize(_repeated_votes_codec);
-      if (Status != global::Zalrivan.Dynamic.Gateway.VoteStatus.VoteStatusPending) {
+      if (Status != global::Zalrivan.Dynamic.Gateway.VoteStatus.Normal) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Status);
       }
       if (DynamicId.Length != 0) {
@@ -273,7 +273,7 @@ namespace Zalrivan.Dynamic.Gateway {
       // Repeated values are appended, not replaced. Merging two requests with votes [1, 2] and [3]
       // gives [1, 2, 3].
       votes_.Add(other.votes_);
-      if (other.Status != global::Zalrivan.Dynamic.Gateway.VoteStatus.VoteStatusPending) {
+      if (other.Status != global::Zalrivan.Dynamic.Gateway.VoteStatus.Normal) {
         Status = other.Status;
       }
       if (other.DynamicId.Length != 0) {
@@ -401,10 +401,10 @@ namespace Zalrivan.Dynamic.Gateway {
     /// <summary>Field number for the "card_type" field.</summary>
     public const int CardTypeFieldNumber = 1;
     /// <summary>
-    /// Forward is the zero value of DynamicType. A card or item type of Forward is never written
+    /// DynNone is the zero value of DynamicType. A card or item type of DynNone is never written
     /// and reads back as the default.
     /// </summary>
-    private global::Zalrivan.Dynamic.Gateway.DynamicType cardType_ = global::Zalrivan.Dynamic.Gateway.DynamicType.Forward;
+    private global::Zalrivan.Dynamic.Gateway.DynamicType cardType_ = global::Zalrivan.Dynamic.Gateway.DynamicType.DynNone;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -417,7 +417,7 @@ namespace Zalrivan.Dynamic.Gateway {
 
     /// <summary>Field number for the "item_type" field.</summary>
     public const int ItemTypeFieldNumber = 2;
-    private global::Zalrivan.Dynamic.Gateway.DynamicType itemType_ = global::Zalrivan.Dynamic.Gateway.DynamicType.Forward;
+    private global::Zalrivan.Dynamic.Gateway.DynamicType itemType_ = global::Zalrivan.Dynamic.Gateway.DynamicType.DynNone;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -497,8 +497,8 @@ namespace Zalrivan.Dynamic.Gateway {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
-      if (CardType != global::Zalrivan.Dynamic.Gateway.DynamicType.Forward) hash ^= CardType.GetHashCode();
-      if (ItemType != global::Zalrivan.Dynamic.Gateway.DynamicType.Forward) hash ^= ItemType.GetHashCode();
+      if (CardType != global::Zalrivan.Dynamic.Gateway.DynamicType.DynNone) hash ^= CardType.GetHashCode();
+      if (ItemType != global::Zalrivan.Dynamic.Gateway.DynamicType.DynNone) hash ^= ItemType.GetHashCode();
       hash ^= modules_.GetHashCode();
       // The hash covers Extend only when present, matching how the field is skipped on the wire.
       if (extend_ != null) hash ^= Extend.GetHashCode();
@@ -527,11 +527,11 @@ namespace Zalrivan.Dynamic.Gateway {
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
-      if (CardType != global::Zalrivan.Dynamic.Gateway.DynamicType.Forward) {
+      if (CardType != global::Zalrivan.Dynamic.Gateway.DynamicType.DynNone) {
         output.WriteRawTag(8);
         output.WriteEnum((int) CardType);
       }
-      if (ItemType != global::Zalrivan.Dynamic.Gateway.DynamicType.Forward) {
+      if (ItemType != global::Zalrivan.Dynamic.Gateway.DynamicType.DynNone) {
         output.WriteRawTag(16);
         output.WriteEnum((int) ItemType);
       }
@@ -559,10 +559,10 @@ namespace Zalrivan.Dynamic.Gateway {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
-      if (CardType != global::Zalrivan.Dynamic.Gateway.DynamicType.Forward) {
+      if (CardType != global::Zalrivan.Dynamic.Gateway.DynamicType.DynNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) CardType);
       }
-      if (ItemType != global::Zalrivan.Dynamic.Gateway.DynamicType.Forward) {
+      if (ItemType != global::Zalrivan.Dynamic.Gateway.DynamicType.DynNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ItemType);
       }
       size += modules_.CalculateSize(_repeated_modules_codec);
@@ -586,10 +586,10 @@ namespace Zalrivan.Dynamic.Gateway {
       if (other == null) {
         return;
       }
-      if (other.CardType != global::Zalrivan.Dynamic.Gateway.DynamicType.Forward) {
+      if (other.CardType != global::Zalrivan.Dynamic.Gateway.DynamicType.DynNone) {
         CardType = other.CardType;
       }
-      if (other.ItemType != global::Zalrivan.Dynamic.Gateway.DynamicType.Forward) {
+      if (other.ItemType != global::Zalrivan.Dynamic.Gateway.DynamicType.DynNone) {
         ItemType = other.ItemType;
       }
       // Source modules are appended after our existing ones.

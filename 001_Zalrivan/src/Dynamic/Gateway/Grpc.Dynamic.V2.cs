@@ -560,7 +560,7 @@ namespace Zalrivan.Dynamic.Gateway {
         /// <summary>
         /// The status starts as NONE, matching the value that InternalWriteTo treats as absent.
         /// </summary>
-        private global::Zalrivan.Dynamic.Gateway.ThreePointAttentionStatus status_ = global::Zalrivan.Dynamic.Gateway.ThreePointAttentionStatus.THREE_POINT_ATTENTION_STATUS_NONE;
+        private global::Zalrivan.Dynamic.Gateway.ThreePointAttentionStatus status_ = global::Zalrivan.Dynamic.Gateway.ThreePointAttentionStatus.TpNotAttention;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
         public global::Zalrivan.Dynamic.Gateway.ThreePointAttentionStatus Status {
@@ -602,7 +602,7 @@ namespace Zalrivan.Dynamic.Gateway {
             if (NotAttentionIcon.Length != 0) hash ^= NotAttentionIcon.GetHashCode();
             if (NotAttentionText.Length != 0) hash ^= NotAttentionText.GetHashCode();
             // A NONE status is left out of the hash, consistent with it being omitted on the wire.
-            if (Status != global::Zalrivan.Dynamic.Gateway.ThreePointAttentionStatus.THREE_POINT_ATTENTION_STATUS_NONE) hash ^= Status.GetHashCode();
+            if (Status != global::Zalrivan.Dynamic.Gateway.ThreePointAttentionStatus.TpNotAttention) hash ^= Status.GetHashCode();
             if (_unknownFields != null) {
                 hash ^= _unknownFields.GetHashCode();
             }
@@ -643,7 +643,7 @@ namespace Zalrivan.Dynamic.Gateway {
             }
             // The NONE member is the default and is not written, so a reader cannot tell NONE from
             // an unset status.
-            if (Status != global::Zalrivan.Dynamic.Gateway.ThreePointAttentionStatus.THREE_POINT_ATTENTION_STATUS_NONE) {
+            if (Status != global::Zalrivan.Dynamic.Gateway.ThreePointAttentionStatus.TpNotAttention) {
                 // Tag 40 is (5 << 3) | 0, field 5. The enum is written as a varint of its integer
                 // value.
                 output.WriteRawTag(40);
@@ -670,7 +670,7 @@ namespace Zalrivan.Dynamic.Gateway {
             if (NotAttentionText.Length != 0) {
                 size += 1 + pb::CodedOutputStream.ComputeStringSize(NotAttentionText);
             }
-            if (Status != global::Zalrivan.Dynamic.Gateway.ThreePointAttentionStatus.THREE_POINT_ATTENTION_STATUS_NONE) {
+            if (Status != global::Zalrivan.Dynamic.Gateway.ThreePointAttentionStatus.TpNotAttention) {
                 // Enum size is computed from the integer value, like an int32, plus one tag byte.
                 size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Status);
             }
@@ -699,7 +699,7 @@ namespace Zalrivan.Dynamic.Gateway {
                 NotAttentionText = other.NotAttentionText;
             }
             // A NONE status in the source never overwrites an existing status.
-            if (other.Status != global::Zalrivan.Dynamic.Gateway.ThreePointAttentionStatus.THREE_POINT_ATTENTION_STATUS_NONE) {
+            if (other.Status != global::Zalrivan.Dynamic.Gateway.ThreePointAttentionStatus.TpNotAttention) {
                 Status = other.Status;
             }
             _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

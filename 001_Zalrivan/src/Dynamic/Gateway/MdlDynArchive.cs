@@ -205,10 +205,10 @@ public sealed partial class MdlDynArchive : pb::IMessage<MdlDynArchive>
   /// <summary>Field number for the "media_type" field.</summary>
   public const int MediaTypeFieldNumber = 9;
   /// <summary>
-  /// MedUnknown is the default and is never written. The enum cast on read keeps numeric values the
+  /// MediaType.None is the default and is never written. The enum cast on read keeps numeric values the
   /// enum does not name.
   /// </summary>
-  private global::Zalrivan.Dynamic.Gateway.MediaType mediaType_ = global::Zalrivan.Dynamic.Gateway.MediaType.MedUnknown;
+  private global::Zalrivan.Dynamic.Gateway.MediaType mediaType_ = global::Zalrivan.Dynamic.Gateway.MediaType.None;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -272,7 +272,7 @@ public sealed partial class MdlDynArchive : pb::IMessage<MdlDynArchive>
   /// The default for Stype is Ugc, not an "unknown" member. A Ugc value is never written, and it is
   /// what a reader sees when the field is absent.
   /// </summary>
-  private global::Zalrivan.Dynamic.Gateway.VideoType stype_ = global::Zalrivan.Dynamic.Gateway.VideoType.Ugc;
+  private global::Zalrivan.Dynamic.Gateway.VideoType stype_ = global::Zalrivan.Dynamic.Gateway.VideoType.General;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -432,7 +432,7 @@ public sealed partial class MdlDynArchive : pb::IMessage<MdlDynArchive>
 
   /// <summary>Field number for the "reserve_type" field.</summary>
   public const int ReserveTypeFieldNumber = 25;
-  private global::Zalrivan.Dynamic.Gateway.ReserveType reserveType_ = global::Zalrivan.Dynamic.Gateway.ReserveType.RtNone;
+  private global::Zalrivan.Dynamic.Gateway.ReserveType reserveType_ = global::Zalrivan.Dynamic.Gateway.ReserveType.ReserveNone;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -537,13 +537,13 @@ public sealed partial class MdlDynArchive : pb::IMessage<MdlDynArchive>
     if (CoverLeftText3.Length != 0) hash ^= CoverLeftText3.GetHashCode();
     if (Avid != 0L) hash ^= Avid.GetHashCode();
     if (Cid != 0L) hash ^= Cid.GetHashCode();
-    if (MediaType != global::Zalrivan.Dynamic.Gateway.MediaType.MedUnknown) hash ^= MediaType.GetHashCode();
+    if (MediaType != global::Zalrivan.Dynamic.Gateway.MediaType.None) hash ^= MediaType.GetHashCode();
     if (dimension_ != null) hash ^= Dimension.GetHashCode();
     // The list hash is folded in even when the list is empty. An empty list contributes the same
     // value every time.
     hash ^= badge_.GetHashCode();
     if (CanPlay != false) hash ^= CanPlay.GetHashCode();
-    if (Stype != global::Zalrivan.Dynamic.Gateway.VideoType.Ugc) hash ^= Stype.GetHashCode();
+    if (Stype != global::Zalrivan.Dynamic.Gateway.VideoType.General) hash ^= Stype.GetHashCode();
     if (IsPGC != false) hash ^= IsPGC.GetHashCode();
     if (InlineURL.Length != 0) hash ^= InlineURL.GetHashCode();
     if (EpisodeId != 0L) hash ^= EpisodeId.GetHashCode();
@@ -555,7 +555,7 @@ public sealed partial class MdlDynArchive : pb::IMessage<MdlDynArchive>
     if (IsPreview != false) hash ^= IsPreview.GetHashCode();
     hash ^= badgeCategory_.GetHashCode();
     if (IsFeature != false) hash ^= IsFeature.GetHashCode();
-    if (ReserveType != global::Zalrivan.Dynamic.Gateway.ReserveType.RtNone) hash ^= ReserveType.GetHashCode();
+    if (ReserveType != global::Zalrivan.Dynamic.Gateway.ReserveType.ReserveNone) hash ^= ReserveType.GetHashCode();
     if (Bvid.Length != 0) hash ^= Bvid.GetHashCode();
     if (View != 0) hash ^= View.GetHashCode();
     // The messages must not be mutated while they are used as dictionary keys, because the hash
@@ -624,7 +624,7 @@ public sealed partial class MdlDynArchive : pb::IMessage<MdlDynArchive>
       output.WriteRawTag(64);
       output.WriteInt64(Cid);
     }
-    if (MediaType != global::Zalrivan.Dynamic.Gateway.MediaType.MedUnknown) {
+    if (MediaType != global::Zalrivan.Dynamic.Gateway.MediaType.None) {
       output.WriteRawTag(72);
       output.WriteEnum((int) MediaType);
     }
@@ -638,7 +638,7 @@ public sealed partial class MdlDynArchive : pb::IMessage<MdlDynArchive>
       output.WriteRawTag(96);
       output.WriteBool(CanPlay);
     }
-    if (Stype != global::Zalrivan.Dynamic.Gateway.VideoType.Ugc) {
+    if (Stype != global::Zalrivan.Dynamic.Gateway.VideoType.General) {
       output.WriteRawTag(104);
       output.WriteEnum((int) Stype);
     }
@@ -687,7 +687,7 @@ public sealed partial class MdlDynArchive : pb::IMessage<MdlDynArchive>
       output.WriteRawTag(192, 1);
       output.WriteBool(IsFeature);
     }
-    if (ReserveType != global::Zalrivan.Dynamic.Gateway.ReserveType.RtNone) {
+    if (ReserveType != global::Zalrivan.Dynamic.Gateway.ReserveType.ReserveNone) {
       output.WriteRawTag(200, 1);
       output.WriteEnum((int) ReserveType);
     }
@@ -740,7 +740,7 @@ public sealed partial class MdlDynArchive : pb::IMessage<MdlDynArchive>
     if (Cid != 0L) {
       size += 1 + pb::CodedOutputStream.ComputeInt64Size(Cid);
     }
-    if (MediaType != global::Zalrivan.Dynamic.Gateway.MediaType.MedUnknown) {
+    if (MediaType != global::Zalrivan.Dynamic.Gateway.MediaType.None) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) MediaType);
     }
     if (dimension_ != null) {
@@ -751,7 +751,7 @@ public sealed partial class MdlDynArchive : pb::IMessage<MdlDynArchive>
       // This is one tag byte plus one varint byte, since a bool true always encodes as 0x01.
       size += 1 + 1;
     }
-    if (Stype != global::Zalrivan.Dynamic.Gateway.VideoType.Ugc) {
+    if (Stype != global::Zalrivan.Dynamic.Gateway.VideoType.General) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Stype);
     }
     if (IsPGC != false) {
@@ -787,7 +787,7 @@ public sealed partial class MdlDynArchive : pb::IMessage<MdlDynArchive>
     if (IsFeature != false) {
       size += 2 + 1;
     }
-    if (ReserveType != global::Zalrivan.Dynamic.Gateway.ReserveType.RtNone) {
+    if (ReserveType != global::Zalrivan.Dynamic.Gateway.ReserveType.ReserveNone) {
       size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) ReserveType);
     }
     if (Bvid.Length != 0) {
@@ -836,7 +836,7 @@ public sealed partial class MdlDynArchive : pb::IMessage<MdlDynArchive>
     if (other.Cid != 0L) {
       Cid = other.Cid;
     }
-    if (other.MediaType != global::Zalrivan.Dynamic.Gateway.MediaType.MedUnknown) {
+    if (other.MediaType != global::Zalrivan.Dynamic.Gateway.MediaType.None) {
       MediaType = other.MediaType;
     }
     // Dimension is merged field by field instead of being assigned. The target gets its own
@@ -852,7 +852,7 @@ public sealed partial class MdlDynArchive : pb::IMessage<MdlDynArchive>
     if (other.CanPlay != false) {
       CanPlay = other.CanPlay;
     }
-    if (other.Stype != global::Zalrivan.Dynamic.Gateway.VideoType.Ugc) {
+    if (other.Stype != global::Zalrivan.Dynamic.Gateway.VideoType.General) {
       Stype = other.Stype;
     }
     if (other.IsPGC != false) {
@@ -886,7 +886,7 @@ public sealed partial class MdlDynArchive : pb::IMessage<MdlDynArchive>
     if (other.IsFeature != false) {
       IsFeature = other.IsFeature;
     }
-    if (other.ReserveType != global::Zalrivan.Dynamic.Gateway.ReserveType.RtNone) {
+    if (other.ReserveType != global::Zalrivan.Dynamic.Gateway.ReserveType.ReserveNone) {
       ReserveType = other.ReserveType;
     }
     if (other.Bvid.Length != 0) {

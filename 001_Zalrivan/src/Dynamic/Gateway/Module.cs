@@ -142,7 +142,6 @@ namespace Zalrivan.Dynamic.Gateway {
 		}
 		#endregion
 
-		[DebuggerNonUserCode()]
 		[GeneratedCode("protoc", null)]
 		static readonly Google.Protobuf.MessageParser<Module> _parser = new Google.Protobuf.MessageParser<Module>(() => new Module());
 		[DebuggerNonUserCode()]

@@ -135,7 +135,7 @@ public sealed partial class UpListItem : pb::IMessage<UpListItem>
 
   /// <summary>Field number for the "user_item_type" field.</summary>
   public const int UserItemTypeFieldNumber = 6;
-  private global::Zalrivan.Dynamic.Gateway.UserItemType userItemType_ = global::Zalrivan.Dynamic.Gateway.UserItemType.normalUp;
+  private global::Zalrivan.Dynamic.Gateway.UserItemType userItemType_ = global::Zalrivan.Dynamic.Gateway.UserItemType.None;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public global::Zalrivan.Dynamic.Gateway.UserItemType UserItemType {
@@ -189,7 +189,7 @@ public sealed partial class UpListItem : pb::IMessage<UpListItem>
 
   /// <summary>Field number for the "live_state" field.</summary>
   public const int LiveStateFieldNumber = 10;
-  private global::Zalrivan.Dynamic.Gateway.LiveState liveState_ = global::Zalrivan.Dynamic.Gateway.LiveState.none;
+  private global::Zalrivan.Dynamic.Gateway.LiveState liveState_ = global::Zalrivan.Dynamic.Gateway.LiveState.LiveNone;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public global::Zalrivan.Dynamic.Gateway.LiveState LiveState {
@@ -275,11 +275,11 @@ public sealed partial class UpListItem : pb::IMessage<UpListItem>
     if (Name.Length != 0) hash ^= Name.GetHashCode();
     if (Uid != 0L) hash ^= Uid.GetHashCode();
     if (Pos != 0L) hash ^= Pos.GetHashCode();
-    if (UserItemType != global::Zalrivan.Dynamic.Gateway.UserItemType.normalUp) hash ^= UserItemType.GetHashCode();
+    if (UserItemType != global::Zalrivan.Dynamic.Gateway.UserItemType.None) hash ^= UserItemType.GetHashCode();
     if (displayStyleDay_ != null) hash ^= DisplayStyleDay.GetHashCode();
     if (displayStyleNight_ != null) hash ^= DisplayStyleNight.GetHashCode();
     if (StyleId != 0L) hash ^= StyleId.GetHashCode();
-    if (LiveState != global::Zalrivan.Dynamic.Gateway.LiveState.none) hash ^= LiveState.GetHashCode();
+    if (LiveState != global::Zalrivan.Dynamic.Gateway.LiveState.LiveNone) hash ^= LiveState.GetHashCode();
     if (Separator != false) hash ^= Separator.GetHashCode();
     if (Uri.Length != 0) hash ^= Uri.GetHashCode();
     if (IsRecall != false) hash ^= IsRecall.GetHashCode();
@@ -321,7 +321,7 @@ public sealed partial class UpListItem : pb::IMessage<UpListItem>
       output.WriteRawTag(40);
       output.WriteInt64(Pos);
     }
-    if (UserItemType != global::Zalrivan.Dynamic.Gateway.UserItemType.normalUp) {
+    if (UserItemType != global::Zalrivan.Dynamic.Gateway.UserItemType.None) {
       output.WriteRawTag(48);
       output.WriteEnum((int) UserItemType);
     }
@@ -337,7 +337,7 @@ public sealed partial class UpListItem : pb::IMessage<UpListItem>
       output.WriteRawTag(72);
       output.WriteInt64(StyleId);
     }
-    if (LiveState != global::Zalrivan.Dynamic.Gateway.LiveState.none) {
+    if (LiveState != global::Zalrivan.Dynamic.Gateway.LiveState.LiveNone) {
       output.WriteRawTag(80);
       output.WriteEnum((int) LiveState);
     }
@@ -383,7 +383,7 @@ public sealed partial class UpListItem : pb::IMessage<UpListItem>
       output.WriteRawTag(40);
       output.WriteInt64(Pos);
     }
-    if (UserItemType != global::Zalrivan.Dynamic.Gateway.UserItemType.normalUp) {
+    if (UserItemType != global::Zalrivan.Dynamic.Gateway.UserItemType.None) {
       output.WriteRawTag(48);
       output.WriteEnum((int) UserItemType);
     }
@@ -399,7 +399,7 @@ public sealed partial class UpListItem : pb::IMessage<UpListItem>
       output.WriteRawTag(72);
       output.WriteInt64(StyleId);
     }
-    if (LiveState != global::Zalrivan.Dynamic.Gateway.LiveState.none) {
+    if (LiveState != global::Zalrivan.Dynamic.Gateway.LiveState.LiveNone) {
       output.WriteRawTag(80);
       output.WriteEnum((int) LiveState);
     }
@@ -440,7 +440,7 @@ public sealed partial class UpListItem : pb::IMessage<UpListItem>
     if (Pos != 0L) {
       size += 1 + pb::CodedOutputStream.ComputeInt64Size(Pos);
     }
-    if (UserItemType != global::Zalrivan.Dynamic.Gateway.UserItemType.normalUp) {
+    if (UserItemType != global::Zalrivan.Dynamic.Gateway.UserItemType.None) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) UserItemType);
     }
     if (displayStyleDay_ != null) {
@@ -452,7 +452,7 @@ public sealed partial class UpListItem : pb::IMessage<UpListItem>
     if (StyleId != 0L) {
       size += 1 + pb::CodedOutputStream.ComputeInt64Size(StyleId);
     }
-    if (LiveState != global::Zalrivan.Dynamic.Gateway.LiveState.none) {
+    if (LiveState != global::Zalrivan.Dynamic.Gateway.LiveState.LiveNone) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) LiveState);
     }
     if (Separator != false) {
@@ -491,7 +491,7 @@ public sealed partial class UpListItem : pb::IMessage<UpListItem>
     if (other.Pos != 0L) {
       Pos = other.Pos;
     }
-    if (other.UserItemType != global::Zalrivan.Dynamic.Gateway.UserItemType.normalUp) {
+    if (other.UserItemType != global::Zalrivan.Dynamic.Gateway.UserItemType.None) {
       UserItemType = other.UserItemType;
     }
     if (other.displayStyleDay_ != null) {
@@ -509,7 +509,7 @@ public sealed partial class UpListItem : pb::IMessage<UpListItem>
     if (other.StyleId != 0L) {
       StyleId = other.StyleId;
     }
-    if (other.LiveState != global::Zalrivan.Dynamic.Gateway.LiveState.none) {
+    if (other.LiveState != global::Zalrivan.Dynamic.Gateway.LiveState.LiveNone) {
       LiveState = other.LiveState;
     }
     if (other.Separator != false) {

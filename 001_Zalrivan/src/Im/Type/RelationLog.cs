@@ -56,7 +56,7 @@ namespace Zalrivan.Im.Type {
 
     /// <summary>Field number for the "log_type" field.</summary>
     public const int LogTypeFieldNumber = 1;
-    private global::Zalrivan.Im.Type.RelationLogType logType_ = global::Zalrivan.Im.Type.RelationLogType.InvalidRelationLog;
+    private global::Zalrivan.Im.Type.RelationLogType logType_ = global::Zalrivan.Im.Type.RelationLogType.EnInvalidLogType;
     /// <summary>
     ///消息日志类型
     /// </summary>
@@ -145,7 +145,7 @@ namespace Zalrivan.Im.Type {
       int hash = 1;
       // Default values are skipped, which keeps the hash equal for logs that are equal but built
       // differently.
-      if (LogType != global::Zalrivan.Im.Type.RelationLogType.InvalidRelationLog) hash ^= LogType.GetHashCode();
+      if (LogType != global::Zalrivan.Im.Type.RelationLogType.EnInvalidLogType) hash ^= LogType.GetHashCode();
       if (OplogSeqno != 0UL) hash ^= OplogSeqno.GetHashCode();
       if (friendRelation_ != null) hash ^= FriendRelation.GetHashCode();
       if (groupRelation_ != null) hash ^= GroupRelation.GetHashCode();
@@ -170,9 +170,9 @@ namespace Zalrivan.Im.Type {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
-      if (LogType != global::Zalrivan.Im.Type.RelationLogType.InvalidRelationLog) {
+      if (LogType != global::Zalrivan.Im.Type.RelationLogType.EnInvalidLogType) {
         // Tag 8 is field 1 with wire type 0 (varint): (1 << 3) | 0. An enum equal to
-        // InvalidRelationLog is never written, so a reader sees it only as the default.
+        // EnInvalidLogType is never written, so a reader sees it only as the default.
         output.WriteRawTag(8);
         output.WriteEnum((int) LogType);
       }
@@ -205,7 +205,7 @@ namespace Zalrivan.Im.Type {
       // This must match InternalWriteTo field for field. A skipped or extra field makes the length
       // prefix written for this message wrong inside a parent.
       int size = 0;
-      if (LogType != global::Zalrivan.Im.Type.RelationLogType.InvalidRelationLog) {
+      if (LogType != global::Zalrivan.Im.Type.RelationLogType.EnInvalidLogType) {
         // The leading 1 is the single byte for tag 8. Each tag here is below 128, so it fits in
         // one varint byte.
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) LogType);
@@ -234,8 +234,8 @@ namespace Zalrivan.Im.Type {
         return;
       }
       // Default values in other are treated as absent and never overwrite set values here. A
-      // LogType cannot be reset to InvalidRelationLog by merging.
-      if (other.LogType != global::Zalrivan.Im.Type.RelationLogType.InvalidRelationLog) {
+      // LogType cannot be reset to EnInvalidLogType by merging.
+      if (other.LogType != global::Zalrivan.Im.Type.RelationLogType.EnInvalidLogType) {
         LogType = other.LogType;
       }
       if (other.OplogSeqno != 0UL) {

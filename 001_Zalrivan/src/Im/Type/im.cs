@@ -278,7 +278,6 @@ public sealed partial class KeyHitInfos : pb::IMessage<KeyHitInfos>
     public uint RuleId { get; set; }
 
 #pragma warning disable CS0169, CS0649
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     private static readonly pb::FieldCodec<global::Zalrivan.Im.Type.HighText> _repeated_highText_codec
         = pb::FieldCodec.ForMessage(26, global::Zalrivan.Im.Type.HighText.Parser);
     /// <summary>
@@ -336,7 +335,7 @@ public sealed partial class Msg : pb::IMessage<Msg>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public ulong SenderUid { get; set; }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::Zalrivan.Im.Type.RecverType ReceiverType { get; set; } = global::Zalrivan.Im.Type.RecverType.ENoMeaning;
+    public global::Zalrivan.Im.Type.RecverType ReceiverType { get; set; } = global::Zalrivan.Im.Type.RecverType.EnNoMeaning;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public ulong ReceiverId { get; set; }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -351,7 +350,6 @@ public sealed partial class Msg : pb::IMessage<Msg>
     public ulong Timestamp { get; set; }
 
 #pragma warning disable CS0169, CS0649
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     private static readonly pb::FieldCodec<ulong> _repeated_atUids_codec
         = pb::FieldCodec.ForUInt64(74);
     /// <summary>
@@ -366,7 +364,6 @@ public sealed partial class Msg : pb::IMessage<Msg>
         get { return atUids_ ??= new pbc::RepeatedField<ulong>(); }
     }
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     private static readonly pb::FieldCodec<ulong> _repeated_recverIds_codec
         = pb::FieldCodec.ForUInt64(82);
     /// <summary>
@@ -398,16 +395,6 @@ public sealed partial class Msg : pb::IMessage<Msg>
 
 public sealed partial class RelationLog : pb::IMessage<RelationLog>
 {
-    private static readonly pb::MessageParser<RelationLog> _parser = new pb::MessageParser<RelationLog>(() => new RelationLog());
-    public static pb::MessageParser<RelationLog> Parser { get { return _parser; } }
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::Zalrivan.Im.Type.RelationLogType LogType { get; set; } = global::Zalrivan.Im.Type.RelationLogType.EnInvalidLogType;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public ulong OplogSeqno { get; set; }
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::Zalrivan.Im.Type.FriendRelation FriendRelation { get; set; }
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::Zalrivan.Im.Type.GroupRelation GroupRelation { get; set; }
 }
 
 public sealed partial class SessionInfo : pb::IMessage<SessionInfo>
@@ -543,106 +530,6 @@ public enum MsgSource
     EnMsgSourceAutoreplyByKeyword = 10,
     EnMsgSourceAutoreplyByVoyage = 11,
     EnMsgSourceVcAttachMsg = 12
-}
-
-/// <summary>
-/// Values are grouped into bands: 1 to 14, 50 to 51, 101 to 118, 201 to 213 and 301 to 306. Numbers
-/// between the bands, such as 209, have no named member.
-/// </summary>
-public enum MsgType
-{
-    EnInvalidMsgType = 0,
-    EnMsgTypeText = 1,
-    EnMsgTypePic = 2,
-    EnMsgTypeAudio = 3,
-    EnMsgTypeShare = 4,
-    EnMsgTypeDrawBack = 5,
-    EnMsgTypeCustomFace = 6,
-    EnMsgTypeShareV2 = 7,
-    EnMsgTypeSysCancel = 8,
-    EnMsgTypeMiniProgram = 9,
-    EnMsgTypeNotifyMsg = 10,
-    EnMsgTypeVideoCard = 11,
-    EnMsgTypeArticleCard = 12,
-    EnMsgTypePictureCard = 13,
-    EnMsgTypeCommonShareCard = 14,
-    EnMsgTypeBizMsgType = 50,
-    EnMsgTypeModifyMsgType = 51,
-    EnMsgTypeGroupMemberChanged = 101,
-    EnMsgTypeGroupStatusChanged = 102,
-    EnMsgTypeGroupDynamicChanged = 103,
-    EnMsgTypeGroupListChanged = 104,
-    /// <summary>
-    /// The Em prefix differs from its neighbours. The name is used as it stands, and renaming it
-    /// would break code that refers to it.
-    /// </summary>
-    EmMsgTypeFriendListChanged = 105,
-    EnMsgTypeGroupDetailChanged = 106,
-    EnMsgTypeGroupMemberRoleChanged = 107,
-    EnMsgTypeNoticeWatchList = 108,
-    EnMsgTypeNotifyNewReplayRecieved = 109,
-    EnMsgTypeNotifyNewAtRecieved = 110,
-    EnMsgTypeNotifyNewPraiseRecieved = 111,
-    EnMsgTypeNotifyNewUpRecieved = 112,
-    EnMsgTypeNotifyNewReplyRecievedV2 = 113,
-    EnMsgTypeNotifyNewAtRecievedV2 = 114,
-    EnMsgTypeNotifyNewPraiseReceivedV2 = 115,
-    EnMsgTypeGroupDetailChangedMulti = 116,
-    EnMsgTypeGroupMemberRoleChangedMulti = 117,
-    EnMsgTypeNotifyAntiDistur = 118,
-    EnMsgTypeSysGroupDissolved = 201,
-    EnMsgTypeSysGroupJoined = 202,
-    EnMsgTypeSysGroupMemberExited = 203,
-    EnMsgTypeSysGroupAdminFired = 204,
-    EnMsgTypeSysGroupMemberKicked = 205,
-    EnMsgTypeSysGroupAdminKickOff = 206,
-    EnMsgTypeSysGroupAdminDuty = 207,
-    EnMsgTypeSysGroupAutoCreated = 208,
-    EnMsgTypeSysFriendApply = 210,
-    EnMsgTypeSysFriendApplyAck = 211,
-    EnMsgTypeSysGroupApplyForJoing = 212,
-    EnMsgTypeSysGroupAdminAcceptedUserApply = 213,
-    EnMsgTypeChatMemberJoined = 301,
-    EnMsgTypeChatMemberExited = 302,
-    EnMsgTypeChatGroupFreezed = 303,
-    EnMsgTypeChatGroupDissolved = 304,
-    EnMsgTypeChatGroupCreated = 305,
-    EnMsgTypeChatPopupSession = 306
-}
-
-/// <summary>
-/// Zero is the default, so an unset receiver type reads as ENoMeaning.
-/// </summary>
-public enum RecverType
-{
-    ENoMeaning = 0,
-    EnRecverTypePeer = 1,
-    EnRecverTypeGroup = 2,
-    EnRecverTypePeers = 3
-}
-
-/// <summary>
-/// Zero is the default, so an absent log type reads as EnInvalidLogType.
-/// </summary>
-public enum RelationLogType
-{
-    EnInvalidLogType = 0,
-    EnAddFriend = 1,
-    EnRemoveFriend = 2,
-    EnJoinGroup = 3,
-    EnExitGroup = 4
-}
-
-/// <summary>
-/// SessionInfo.SessionType holds these numbers as a uint rather than this enum, so cast with care.
-/// </summary>
-public enum SESSION_TYPE
-{
-    InvalidSessionType = 0,
-    UnFoldSession = 1,
-    UnFollowSingleSession = 2,
-    MyGroupSession = 3,
-    AllSession = 4
 }
 
 #endregion Enums

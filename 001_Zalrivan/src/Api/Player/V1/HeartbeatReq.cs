@@ -36,9 +36,9 @@ namespace Zalrivan.Api.Player.V1 {
     [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      // This message is at index 1 in the file's message types. The index has to follow the order
+      // This message is at index 0 in the file's message types. The index has to follow the order
       // of messages in the schema.
-      get { return global::Zalrivan.Api.Player.V1.PlayerReflection.Descriptor.MessageTypes[1]; }
+      get { return global::Zalrivan.Api.Player.V1.PlayerReflection.Descriptor.MessageTypes[0]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

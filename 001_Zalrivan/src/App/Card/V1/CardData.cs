@@ -23,9 +23,9 @@ public sealed class SmallCoverV3 : pb::IMessage<SmallCoverV3>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
-    // The index 2 has to match this message's position in the file descriptor that
+    // The index 1 has to match this message's position in the file descriptor that
     // DoubleReflection loads. Reordering messages in the schema changes it.
-    get { return global::Zalrivan.App.Card.V1.DoubleReflection.Descriptor.MessageTypes[2]; }
+    get { return global::Zalrivan.App.Card.V1.DoubleReflection.Descriptor.MessageTypes[1]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -495,8 +495,8 @@ public sealed class MiddleCoverV2 : pb::IMessage<MiddleCoverV2>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
-    // The index 3 has to match this message's position in the DoubleReflection descriptor.
-    get { return global::Zalrivan.App.Card.V1.DoubleReflection.Descriptor.MessageTypes[3]; }
+    // The index 2 has to match this message's position in the DoubleReflection descriptor.
+    get { return global::Zalrivan.App.Card.V1.DoubleReflection.Descriptor.MessageTypes[2]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -35,9 +35,9 @@ namespace Zalrivan.App.Card.V1 {
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:删除不必要的取消禁止", Justification = "保留生成的代码。")]
     public static pbr::MessageDescriptor Descriptor {
-      // The descriptor is taken by position in the file's message list. Index 7 must follow the
+      // The descriptor is taken by position in the file's message list. Index 3 must follow the
       // message order of the schema, or reflection and JSON would describe the wrong type.
-      get { return global::Zalrivan.App.Card.V1.DoubleReflection.Descriptor.MessageTypes[7]; }
+      get { return global::Zalrivan.App.Card.V1.DoubleReflection.Descriptor.MessageTypes[3]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -475,9 +475,9 @@ namespace Zalrivan.App.Card.V1 {
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:删除不必要的取消禁止", Justification = "保留生成的代码。")]
     public static pbr::MessageDescriptor Descriptor {
-      // Index 8 is this message's position in the file's message list and must move with any
+      // Index 4 is this message's position in the file's message list and must move with any
       // reordering of the schema.
-      get { return global::Zalrivan.App.Card.V1.DoubleReflection.Descriptor.MessageTypes[8]; }
+      get { return global::Zalrivan.App.Card.V1.DoubleReflection.Descriptor.MessageTypes[4]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -764,8 +764,8 @@ namespace Zalrivan.App.Card.V1 {
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:删除不必要的取消禁止", Justification = "保留生成的代码。")]
     public static pbr::MessageDescriptor Descriptor {
-      // Index 9 is this message's position among the file's message types.
-      get { return global::Zalrivan.App.Card.V1.DoubleReflection.Descriptor.MessageTypes[9]; }
+      // Index 5 is this message's position among the file's message types.
+      get { return global::Zalrivan.App.Card.V1.DoubleReflection.Descriptor.MessageTypes[5]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

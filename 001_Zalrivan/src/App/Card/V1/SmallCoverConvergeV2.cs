@@ -23,7 +23,7 @@ namespace Zalrivan.App.Card.V1 {
     public static pbr::MessageDescriptor Descriptor {
       // The index picks this type from the file descriptor's message list. It must match the
       // declaration order in the schema, or reflection and JSON will describe the wrong message.
-      get { return global::Zalrivan.App.Card.V1.DoubleReflection.Descriptor.MessageTypes[18]; }
+      get { return global::Zalrivan.App.Card.V1.DoubleReflection.Descriptor.MessageTypes[8]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -454,7 +454,7 @@ namespace Zalrivan.App.Card.V1 {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
       // The index must match this message's position in the schema file's message list.
-      get { return global::Zalrivan.App.Card.V1.DoubleReflection.Descriptor.MessageTypes[19]; }
+      get { return global::Zalrivan.App.Card.V1.DoubleReflection.Descriptor.MessageTypes[9]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]

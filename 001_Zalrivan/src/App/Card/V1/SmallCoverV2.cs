@@ -15,7 +15,7 @@ namespace Zalrivan.App.Card.V1 {
     public static pbr::MessageDescriptor Descriptor {
       // The index is the position of this message in the file descriptor. Reordering messages in
       // the schema file changes it.
-      get { return global::Zalrivan.App.Card.V1.DoubleReflection.Descriptor.MessageTypes[1]; }
+      get { return global::Zalrivan.App.Card.V1.DoubleReflection.Descriptor.MessageTypes[0]; }
     }
     pbr::MessageDescriptor pb::IMessage.Descriptor {
       get { return Descriptor; }

@@ -11,7 +11,7 @@ namespace Zalrivan.App.Card.V1 {
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-public sealed class SmallCoverV5 : pb::IMessage<SmallCoverV5>
+public sealed partial class SmallCoverV5 : pb::IMessage<SmallCoverV5>
     , pb::IBufferMessage
 {
   /// <summary>

@@ -28,7 +28,7 @@ namespace Zalrivan.App.Card.V1 {
         public static pbr::MessageDescriptor Descriptor {
             // The index must match this message's position among the file descriptor's top-level
             // message types. Reordering messages in the schema changes it.
-            get { return global::DoubleReflection.Descriptor.MessageTypes[11]; }
+            get { return global::Zalrivan.App.Card.V1.DoubleReflection.Descriptor.MessageTypes[6]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -181,79 +181,6 @@ namespace Zalrivan.App.Card.V1 {
       , pb::IBufferMessage
   {
 
-    /// <summary>
-    ///通用信息 理由文案/标题文案/文案跳转链接
-    /// </summary>
-    public global::Zalrivan.App.Card.V1.Base Base { get; set; }
-
-    /// <summary>
-    ///背景GIF(服务端自动填充)
-    /// </summary>
-    public string CoverGif { get; set; } = "";
-
-    /// <summary>
-    ///up主(跳转信息)
-    /// </summary>
-    public global::Zalrivan.App.Card.V1.Up Up { get; set; }
-
-    /// <summary>
-    ///右上口播文案1
-    /// </summary>
-    public string CoverRightText1 { get; set; } = "";
-
-    /// <summary>
-    ///右下口播文案1
-    /// </summary>
-    public string RightDesc1 { get; set; } = "";
-
-    /// <summary>
-    ///右下口播文案2
-    /// </summary>
-    public string RightDesc2 { get; set; } = "";
-
-    /// <summary>
-    ///竞价理由文案 port from SmallCoverV5
-    /// </summary>
-    public global::Zalrivan.App.Card.V1.ReasonStyle RcmdReasonStyle { get; set; }
-
-    /// <summary>
-    ///热词搜索
-    /// </summary>
-    public global::Zalrivan.App.Card.V1.HotwordEntrance HotwordEntrance { get; set; }
-
-    /// <summary>
-    ///右上角角标
-    /// </summary>
-    public global::Zalrivan.App.Card.V1.ReasonStyle CornerMarkStyle { get; set; }
-
-    /// <summary>
-    /// An icon identifier that is an int on the wire. Because this is a proto3 scalar, an absent
-    /// value and an explicit 0 read the same, so 0 cannot be used to tell "not sent" apart from a
-    /// real value.
-    /// </summary>
-    public int RightIcon1 { get; set; }
-
-    /// <summary>
-    /// Same wire rules as RightIcon1: defaults to 0 and has no presence tracking, so a missing
-    /// field reads as 0.
-    /// </summary>
-    public int RightIcon2 { get; set; }
-
-    /// <summary>
-    ///左上角角标
-    /// </summary>
-    public global::Zalrivan.App.Card.V1.ReasonStyle LeftCornerMarkStyle { get; set; }
-
-    /// <summary>
-    ///封面右上角口播文案aria描述, 多个元素使用分隔符，如“，”
-    /// </summary>
-    public string CoverRightTextContentDescription { get; set; } = "";
-
-    /// <summary>
-    ///封面右下角口播文案 aria
-    /// </summary>
-    public string RightDesc1ContentDescription { get; set; } = "";
-
   }
 
   /// <summary>
@@ -663,69 +590,11 @@ namespace Zalrivan.App.Card.V1 {
       , pb::IBufferMessage
   {
 
-    /// <summary>
-    ///通用信息 理由文案/标题文案/文案跳转链接
-    /// </summary>
-    public global::Zalrivan.App.Card.V1.Base Base { get; set; }
-
-    /// <summary>
-    /// An icon identifier carried as an int. Proto3 scalar rules apply: it defaults to 0 and has no
-    /// presence, so absence cannot be detected.
-    /// </summary>
-    public int TitleIcon { get; set; }
-
-    /// <summary>
-    /// Defaults to "" rather than null when the server omits it. Checking for empty, not null, is
-    /// therefore the way to detect a missing link.
-    /// </summary>
-    public string MoreUri { get; set; } = "";
-
-    /// <summary>
-    /// Defaults to "" when not sent, so an empty string means the text was absent or was sent
-    /// empty; the two cannot be told apart.
-    /// </summary>
-    public string MoreText { get; set; } = "";
-
-    /// <summary>
-    ///最多展示3个
-    /// </summary>
-    public scg::IList<global::Zalrivan.App.Card.V1.ThreeItemV1Item> Items { get; } = new pbc::RepeatedField<global::Zalrivan.App.Card.V1.ThreeItemV1Item>();
-
   }
 
   public sealed partial class ThreeItemV1Item : pb::IMessage<ThreeItemV1Item>
       , pb::IBufferMessage
   {
-
-    /// <summary>
-    ///通用信息 理由文案/标题文案/文案跳转链接
-    /// </summary>
-    public global::Zalrivan.App.Card.V1.Base Base { get; set; }
-
-    /// <summary>
-    ///cover左下文字
-    /// </summary>
-    public string CoverLeftText { get; set; } = "";
-
-    /// <summary>
-    ///cover左下iconID
-    /// </summary>
-    public int CoverLeftIcon { get; set; }
-
-    /// <summary>
-    ///描述1
-    /// </summary>
-    public string Desc1 { get; set; } = "";
-
-    /// <summary>
-    ///描述2
-    /// </summary>
-    public string Desc2 { get; set; } = "";
-
-    /// <summary>
-    ///标签
-    /// </summary>
-    public string Badge { get; set; } = "";
 
   }
 

@@ -28,7 +28,7 @@ public sealed class OnePicV2 : pb::IMessage<OnePicV2>
   public static pbr::MessageDescriptor Descriptor {
     // The descriptor is found by position in the file's message list, so this index must follow
     // the declaration order of messages in that file.
-    get { return global::Zalrivan.App.Card.V1.DoubleReflection.Descriptor.MessageTypes[12]; }
+    get { return global::Zalrivan.App.Card.V1.DoubleReflection.Descriptor.MessageTypes[7]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -338,7 +338,7 @@ namespace Zalrivan.App.Listener.V1 {
             "dWYuRW1wdHkSZQoMUmNtZFBsYXlsaXN0EikuYmlsaWJpbGkuYXBwLmxpc3Rl",
             "bmVyLnYxLlJjbWRQbGF5bGlzdFJlcRoqLmJpbGliaWxpLmFwcC5saXN0ZW5l",
             "ci52MS5SY21kUGxheWxpc3RSZXNwEmIKC1BsYXlIaXN0b3J5EiguYmlsaWJp",
-            "bGkuYXBwLmxpc3RlbmVyLnYxLlBsYXlIaXN0b3J5UmVxGiguYmlsaWJpbGku",
+            "bGkuYXBwLmxpc3RlbmVyLnYxLlBsYXlIaXN0b3J5UmVxGikuYmlsaWJpbGku",
             "YXBwLmxpc3RlbmVyLnYxLlBsYXlIaXN0b3J5UmVzcBJVCg5QbGF5SGlzdG9y",
             "eUFkZBIrLmJpbGliaWxpLmFwcC5saXN0ZW5lci52MS5QbGF5SGlzdG9yeUFk",
             "ZFJlcRoWLmdvb2dsZS5wcm90b2J1Zi5FbXB0eRJVCg5QbGF5SGlzdG9yeURl",

@@ -211,7 +211,7 @@ public sealed class PlayViewReq : pb::IMessage<PlayViewReq>
 
   /// <summary>Field number for the "prefer_codec_type" field.</summary>
   public const int PreferCodecTypeFieldNumber = 12;
-  private global::Zalrivan.App.Playurl.V1.CodeType preferCodecType_ = global::Zalrivan.App.Playurl.V1.CodeType.CodeType00;
+  private global::Zalrivan.App.Playurl.V1.CodeType preferCodecType_ = global::Zalrivan.App.Playurl.V1.CodeType.Nocode;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public global::Zalrivan.App.Playurl.V1.CodeType PreferCodecType {
@@ -223,7 +223,7 @@ public sealed class PlayViewReq : pb::IMessage<PlayViewReq>
 
   /// <summary>Field number for the "business" field.</summary>
   public const int BusinessFieldNumber = 13;
-  private global::Zalrivan.App.Playurl.V1.Business business_ = global::Zalrivan.App.Playurl.V1.Business.BusinessUnknown;
+  private global::Zalrivan.App.Playurl.V1.Business business_ = global::Zalrivan.App.Playurl.V1.Business.Unknown;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public global::Zalrivan.App.Playurl.V1.Business Business {
@@ -296,8 +296,8 @@ public sealed class PlayViewReq : pb::IMessage<PlayViewReq>
     if (Spmid.Length != 0) hash ^= Spmid.GetHashCode();
     if (FromSpmid.Length != 0) hash ^= FromSpmid.GetHashCode();
     if (TeenagersMode != 0) hash ^= TeenagersMode.GetHashCode();
-    if (PreferCodecType != global::Zalrivan.App.Playurl.V1.CodeType.CodeType00) hash ^= PreferCodecType.GetHashCode();
-    if (Business != global::Zalrivan.App.Playurl.V1.Business.BusinessUnknown) hash ^= Business.GetHashCode();
+    if (PreferCodecType != global::Zalrivan.App.Playurl.V1.CodeType.Nocode) hash ^= PreferCodecType.GetHashCode();
+    if (Business != global::Zalrivan.App.Playurl.V1.Business.Unknown) hash ^= Business.GetHashCode();
     if (VoiceBalance != 0L) hash ^= VoiceBalance.GetHashCode();
     if (_unknownFields != null) {
       hash ^= _unknownFields.GetHashCode();
@@ -372,11 +372,11 @@ public sealed class PlayViewReq : pb::IMessage<PlayViewReq>
     }
     // Enums are compared against their zero member rather than against 0. Their wire value is the
     // cast integer, so an unnamed value read from the stream is written back unchanged.
-    if (PreferCodecType != global::Zalrivan.App.Playurl.V1.CodeType.CodeType00) {
+    if (PreferCodecType != global::Zalrivan.App.Playurl.V1.CodeType.Nocode) {
       output.WriteRawTag(96);
       output.WriteEnum((int) PreferCodecType);
     }
-    if (Business != global::Zalrivan.App.Playurl.V1.Business.BusinessUnknown) {
+    if (Business != global::Zalrivan.App.Playurl.V1.Business.Unknown) {
       output.WriteRawTag(104);
       output.WriteEnum((int) Business);
     }
@@ -432,10 +432,10 @@ public sealed class PlayViewReq : pb::IMessage<PlayViewReq>
     if (TeenagersMode != 0) {
       size += 1 + pb::CodedOutputStream.ComputeInt32Size(TeenagersMode);
     }
-    if (PreferCodecType != global::Zalrivan.App.Playurl.V1.CodeType.CodeType00) {
+    if (PreferCodecType != global::Zalrivan.App.Playurl.V1.CodeType.Nocode) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) PreferCodecType);
     }
-    if (Business != global::Zalrivan.App.Playurl.V1.Business.BusinessUnknown) {
+    if (Business != global::Zalrivan.App.Playurl.V1.Business.Unknown) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Business);
     }
     if (VoiceBalance != 0L) {
@@ -488,10 +488,10 @@ public sealed class PlayViewReq : pb::IMessage<PlayViewReq>
     if (other.TeenagersMode != 0) {
       TeenagersMode = other.TeenagersMode;
     }
-    if (other.PreferCodecType != global::Zalrivan.App.Playurl.V1.CodeType.CodeType00) {
+    if (other.PreferCodecType != global::Zalrivan.App.Playurl.V1.CodeType.Nocode) {
       PreferCodecType = other.PreferCodecType;
     }
-    if (other.Business != global::Zalrivan.App.Playurl.V1.Business.BusinessUnknown) {
+    if (other.Business != global::Zalrivan.App.Playurl.V1.Business.Unknown) {
       Business = other.Business;
     }
     if (other.VoiceBalance != 0L) {

@@ -327,7 +327,7 @@ public sealed class Stream : pb::IMessage<Stream>
 /// <summary>
 /// Describes one stream: quality, format, text labels, error code, limits, membership or login
 /// needs and other flags. Scalar fields follow proto3 rules: zero, false, empty string and
-/// ErrorNone count as unset and are never written.
+/// PlayErr.NoErr count as unset and are never written.
 /// </summary>
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
 [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
@@ -430,10 +430,10 @@ public sealed class StreamInfo : pb::IMessage<StreamInfo>
   /// <summary>Field number for the "err_code" field.</summary>
   public const int ErrCodeFieldNumber = 4;
   /// <summary>
-  /// ErrorNone is the default and is treated as unset: it is not written, not hashed and not
+  /// PlayErr.NoErr is the default and is treated as unset: it is not written, not hashed and not
   /// merged.
   /// </summary>
-  private global::Zalrivan.App.Playurl.V1.PlayErr errCode_ = global::Zalrivan.App.Playurl.V1.PlayErr.ErrorNone;
+  private global::Zalrivan.App.Playurl.V1.PlayErr errCode_ = global::Zalrivan.App.Playurl.V1.PlayErr.NoErr;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
   public global::Zalrivan.App.Playurl.V1.PlayErr ErrCode {
@@ -591,7 +591,7 @@ public sealed class StreamInfo : pb::IMessage<StreamInfo>
     if (Quality != 0) hash ^= Quality.GetHashCode();
     if (Format.Length != 0) hash ^= Format.GetHashCode();
     if (Description.Length != 0) hash ^= Description.GetHashCode();
-    if (ErrCode != global::Zalrivan.App.Playurl.V1.PlayErr.ErrorNone) hash ^= ErrCode.GetHashCode();
+    if (ErrCode != global::Zalrivan.App.Playurl.V1.PlayErr.NoErr) hash ^= ErrCode.GetHashCode();
     if (limit_ != null) hash ^= Limit.GetHashCode();
     if (NeedVip != false) hash ^= NeedVip.GetHashCode();
     if (NeedLogin != false) hash ^= NeedLogin.GetHashCode();
@@ -637,7 +637,7 @@ public sealed class StreamInfo : pb::IMessage<StreamInfo>
       output.WriteRawTag(26);
       output.WriteString(Description);
     }
-    if (ErrCode != global::Zalrivan.App.Playurl.V1.PlayErr.ErrorNone) {
+    if (ErrCode != global::Zalrivan.App.Playurl.V1.PlayErr.NoErr) {
       output.WriteRawTag(32);
       output.WriteEnum((int) ErrCode);
     }
@@ -695,7 +695,7 @@ public sealed class StreamInfo : pb::IMessage<StreamInfo>
     if (Description.Length != 0) {
       size += 1 + pb::CodedOutputStream.ComputeStringSize(Description);
     }
-    if (ErrCode != global::Zalrivan.App.Playurl.V1.PlayErr.ErrorNone) {
+    if (ErrCode != global::Zalrivan.App.Playurl.V1.PlayErr.NoErr) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ErrCode);
     }
     if (limit_ != null) {
@@ -742,7 +742,7 @@ public sealed class StreamInfo : pb::IMessage<StreamInfo>
       return;
     }
     // Scalars overwrite only when other holds a non-default value. Merging can therefore never
-    // reset a field back to 0, false, "" or ErrorNone.
+    // reset a field back to 0, false, "" or PlayErr.NoErr.
     if (other.Quality != 0) {
       Quality = other.Quality;
     }
@@ -752,7 +752,7 @@ public sealed class StreamInfo : pb::IMessage<StreamInfo>
     if (other.Description.Length != 0) {
       Description = other.Description;
     }
-    if (other.ErrCode != global::Zalrivan.App.Playurl.V1.PlayErr.ErrorNone) {
+    if (other.ErrCode != global::Zalrivan.App.Playurl.V1.PlayErr.NoErr) {
       ErrCode = other.ErrCode;
     }
     // Limit is merged into the existing instance, allocating one first when it is absent, rather

@@ -22,10 +22,10 @@ namespace Zalrivan.App.Show.V1 {
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      // The index 3 is this message's position among the messages declared in the descriptor. If
+      // The index 0 is this message's position among the messages declared in the descriptor. If
       // messages are reordered or inserted before it, this index and the one used for
       // PopularResultReq must change together.
-      get { return global::Zalrivan.App.Show.V1.PopularReflection.Descriptor.MessageTypes[3]; }
+      get { return global::Zalrivan.App.Show.V1.PopularReflection.Descriptor.MessageTypes[0]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -286,9 +286,9 @@ namespace Zalrivan.App.Show.V1 {
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      // The index 4 places this message directly after PopularReply in the descriptor's message
+      // The index 1 places this message directly after PopularReply in the descriptor's message
       // list.
-      get { return global::Zalrivan.App.Show.V1.PopularReflection.Descriptor.MessageTypes[4]; }
+      get { return global::Zalrivan.App.Show.V1.PopularReflection.Descriptor.MessageTypes[1]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]

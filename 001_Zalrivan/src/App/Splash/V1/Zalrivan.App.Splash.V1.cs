@@ -26,7 +26,7 @@ public sealed class SplashItem : pb::IMessage<SplashItem>
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public static pbr::MessageDescriptor Descriptor {
-    get { return global::Zalrivan.App.Splash.V1.SplashReflection.Descriptor.MessageTypes[1]; }
+    get { return global::Zalrivan.App.Splash.V1.SplashReflection.Descriptor.MessageTypes[0]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

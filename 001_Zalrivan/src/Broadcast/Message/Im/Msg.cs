@@ -25,9 +25,9 @@ public sealed class Msg : pb::IMessage<Msg>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
-    // Index 1 ties Msg to the second message type in the file descriptor. Reordering messages in
+    // Index 0 ties Msg to the first message type in the file descriptor. Reordering messages in
     // the schema without regenerating would give Msg the wrong descriptor.
-    get { return global::Zalrivan.Broadcast.Message.Im.NotifyReflection.Descriptor.MessageTypes[1]; }
+    get { return global::Zalrivan.Broadcast.Message.Im.NotifyReflection.Descriptor.MessageTypes[0]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -709,8 +709,8 @@ public sealed class NotifyInfo : pb::IMessage<NotifyInfo>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
-    // Index 2 ties NotifyInfo to the third message type in the same descriptor.
-    get { return global::Zalrivan.Broadcast.Message.Im.NotifyReflection.Descriptor.MessageTypes[2]; }
+    // Index 1 ties NotifyInfo to the second message type in the same descriptor.
+    get { return global::Zalrivan.Broadcast.Message.Im.NotifyReflection.Descriptor.MessageTypes[1]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

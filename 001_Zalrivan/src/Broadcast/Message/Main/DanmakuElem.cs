@@ -25,9 +25,9 @@ namespace Zalrivan.Broadcast.Message.Main {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      // Index 1 is this message's position among the top-level messages in the descriptor for this
+      // Index 0 is this message's position among the top-level messages in the descriptor for this
       // file. Reordering the messages in the schema changes it.
-      get { return global::Zalrivan.Broadcast.Message.Main.DmReflection.Descriptor.MessageTypes[1]; }
+      get { return global::Zalrivan.Broadcast.Message.Main.DmReflection.Descriptor.MessageTypes[0]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

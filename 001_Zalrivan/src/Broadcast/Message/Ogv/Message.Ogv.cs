@@ -107,7 +107,7 @@ public sealed partial class MessageEvent : pb::IMessage<MessageEvent>
 
     /// <summary>Field number for the "domain" field.</summary>
     public const int DomainFieldNumber = 5;
-    private global::Zalrivan.Broadcast.Message.Ogv.MessageDomain domain_ = global::Zalrivan.Broadcast.Message.Ogv.MessageDomain.Default;
+    private global::Zalrivan.Broadcast.Message.Ogv.MessageDomain domain_ = global::Zalrivan.Broadcast.Message.Ogv.MessageDomain.DefaultDomain;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public global::Zalrivan.Broadcast.Message.Ogv.MessageDomain Domain {
       get { return domain_; }
@@ -118,7 +118,7 @@ public sealed partial class MessageEvent : pb::IMessage<MessageEvent>
 
     /// <summary>Field number for the "type" field.</summary>
     public const int TypeFieldNumber = 6;
-    private global::Zalrivan.Broadcast.Message.Ogv.MessageType type_ = global::Zalrivan.Broadcast.Message.Ogv.MessageType.NullType;
+    private global::Zalrivan.Broadcast.Message.Ogv.MessageType type_ = global::Zalrivan.Broadcast.Message.Ogv.MessageType.DefaultType;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public global::Zalrivan.Broadcast.Message.Ogv.MessageType Type {
       get { return type_; }
@@ -200,8 +200,8 @@ public sealed partial class MessageEvent : pb::IMessage<MessageEvent>
       if (MsgId != 0L) hash ^= MsgId.GetHashCode();
       if (Ts != 0L) hash ^= Ts.GetHashCode();
       if (Oid != 0L) hash ^= Oid.GetHashCode();
-      if (Domain != global::Zalrivan.Broadcast.Message.Ogv.MessageDomain.Default) hash ^= Domain.GetHashCode();
-      if (Type != global::Zalrivan.Broadcast.Message.Ogv.MessageType.NullType) hash ^= Type.GetHashCode();
+      if (Domain != global::Zalrivan.Broadcast.Message.Ogv.MessageDomain.DefaultDomain) hash ^= Domain.GetHashCode();
+      if (Type != global::Zalrivan.Broadcast.Message.Ogv.MessageType.DefaultType) hash ^= Type.GetHashCode();
       if (message_ != null) hash ^= Message.GetHashCode();
       if (user_ != null) hash ^= User.GetHashCode();
       if (MsgId2.Length != 0) hash ^= MsgId2.GetHashCode();
@@ -244,11 +244,11 @@ public sealed partial class MessageEvent : pb::IMessage<MessageEvent>
         output.WriteRawTag(32);
         output.WriteInt64(Oid);
       }
-      if (Domain != global::Zalrivan.Broadcast.Message.Ogv.MessageDomain.Default) {
+      if (Domain != global::Zalrivan.Broadcast.Message.Ogv.MessageDomain.DefaultDomain) {
         output.WriteRawTag(40);
         output.WriteEnum((int) Domain);
       }
-      if (Type != global::Zalrivan.Broadcast.Message.Ogv.MessageType.NullType) {
+      if (Type != global::Zalrivan.Broadcast.Message.Ogv.MessageType.DefaultType) {
         output.WriteRawTag(48);
         output.WriteEnum((int) Type);
       }
@@ -290,10 +290,10 @@ public sealed partial class MessageEvent : pb::IMessage<MessageEvent>
       if (Oid != 0L) {
         size += 1 + pb::CodedOutputStream.ComputeInt64Size(Oid);
       }
-      if (Domain != global::Zalrivan.Broadcast.Message.Ogv.MessageDomain.Default) {
+      if (Domain != global::Zalrivan.Broadcast.Message.Ogv.MessageDomain.DefaultDomain) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Domain);
       }
-      if (Type != global::Zalrivan.Broadcast.Message.Ogv.MessageType.NullType) {
+      if (Type != global::Zalrivan.Broadcast.Message.Ogv.MessageType.DefaultType) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Type);
       }
       if (message_ != null) {
@@ -330,10 +330,10 @@ public sealed partial class MessageEvent : pb::IMessage<MessageEvent>
       if (other.Oid != 0L) {
         Oid = other.Oid;
       }
-      if (other.Domain != global::Zalrivan.Broadcast.Message.Ogv.MessageDomain.Default) {
+      if (other.Domain != global::Zalrivan.Broadcast.Message.Ogv.MessageDomain.DefaultDomain) {
         Domain = other.Domain;
       }
-      if (other.Type != global::Zalrivan.Broadcast.Message.Ogv.MessageType.NullType) {
+      if (other.Type != global::Zalrivan.Broadcast.Message.Ogv.MessageType.DefaultType) {
         Type = other.Type;
       }
       // Nested messages are merged field by field into the existing instance, not replaced. A new

@@ -26,7 +26,7 @@ public sealed partial class ListNFTByMidReq : pb::IMessage<ListNFTByMidReq>
   public static pbr::MessageDescriptor Descriptor {
     // The index must match this message's position in the descriptor built by GalleryReflection.
     // Reordering messages in the schema shifts these indexes.
-    get { return global::Zalrivan.Pangu.Gallery.V1.GalleryReflection.Descriptor.MessageTypes[11]; }
+    get { return global::Zalrivan.Pangu.Gallery.V1.GalleryReflection.Descriptor.MessageTypes[5]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -337,7 +337,7 @@ public sealed partial class ListOrderByMidReply : pb::IMessage<ListOrderByMidRep
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
-    get { return global::Zalrivan.Pangu.Gallery.V1.GalleryReflection.Descriptor.MessageTypes[12]; }
+    get { return global::Zalrivan.Pangu.Gallery.V1.GalleryReflection.Descriptor.MessageTypes[6]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -578,7 +578,7 @@ public sealed partial class ListOrderByMidReq : pb::IMessage<ListOrderByMidReq>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
-    get { return global::Zalrivan.Pangu.Gallery.V1.GalleryReflection.Descriptor.MessageTypes[13]; }
+    get { return global::Zalrivan.Pangu.Gallery.V1.GalleryReflection.Descriptor.MessageTypes[7]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

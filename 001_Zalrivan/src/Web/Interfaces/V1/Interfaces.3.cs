@@ -8,7 +8,7 @@ using scg = global::System.Collections.Generic;
 
 namespace Zalrivan.Web.Interfaces.V1;
 
-public sealed class SeasonStat : pb::IMessage<SeasonStat>
+public sealed partial class SeasonStat : pb::IMessage<SeasonStat>
     , pb::IBufferMessage
 {
   private static readonly pb::MessageParser<SeasonStat> _parser = new pb::MessageParser<SeasonStat>(() => new SeasonStat());
@@ -451,7 +451,7 @@ public sealed class SeasonStat : pb::IMessage<SeasonStat>
 /// <summary>
 /// space
 /// </summary>
-public sealed class Space : pb::IMessage<Space>
+public sealed partial class Space : pb::IMessage<Space>
     , pb::IBufferMessage
 {
   private static readonly pb::MessageParser<Space> _parser = new pb::MessageParser<Space>(() => new Space());

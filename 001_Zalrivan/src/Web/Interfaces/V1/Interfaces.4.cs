@@ -10,7 +10,7 @@ namespace Zalrivan.Web.Interfaces.V1 {
 #region Messages
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-public sealed class Stat : pb::IMessage<Stat>
+public sealed partial class Stat : pb::IMessage<Stat>
     , pb::IBufferMessage
 {
   /// <summary>
@@ -555,7 +555,7 @@ public sealed class Stat : pb::IMessage<Stat>
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-public sealed class Subtitle : pb::IMessage<Subtitle>
+public sealed partial class Subtitle : pb::IMessage<Subtitle>
     , pb::IBufferMessage
 {
   private static readonly pb::MessageParser<Subtitle> _parser = new pb::MessageParser<Subtitle>(() => new Subtitle());

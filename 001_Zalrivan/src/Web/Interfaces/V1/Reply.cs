@@ -8,7 +8,7 @@ using Google.Protobuf.Reflection;
 
 namespace Zalrivan.Web.Interfaces.V1;
 
-public sealed class Reply : IMessage<Reply>, IMessage, IEquatable<Reply>, IDeepCloneable<Reply>, IBufferMessage
+public sealed partial class Reply : IMessage<Reply>, IMessage, IEquatable<Reply>, IDeepCloneable<Reply>, IBufferMessage
 {
    public const int RpidFieldNumber = 1;
    public const int OidFieldNumber = 2;

@@ -8,7 +8,7 @@ using scg = global::System.Collections.Generic;
 #region Designer generated code
 
 namespace Zalrivan.Web.Interfaces.V1 {
-  public sealed class ReplyContent : pb::IMessage<ReplyContent>
+  public sealed partial class ReplyContent : pb::IMessage<ReplyContent>
       , pb::IBufferMessage
   {
     private static readonly pb::MessageParser<ReplyContent> _parser = new pb::MessageParser<ReplyContent>(() => new ReplyContent());

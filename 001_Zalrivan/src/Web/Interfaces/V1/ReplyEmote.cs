@@ -8,7 +8,7 @@ using scg = global::System.Collections.Generic;
 #region Designer generated code
 
 namespace Zalrivan.Web.Interfaces.V1 {
-  public sealed class ReplyEmote : pb::IMessage<ReplyEmote>
+  public sealed partial class ReplyEmote : pb::IMessage<ReplyEmote>
       , pb::IBufferMessage
   {
     private static readonly pb::MessageParser<ReplyEmote> _parser = new pb::MessageParser<ReplyEmote>(() => new ReplyEmote());

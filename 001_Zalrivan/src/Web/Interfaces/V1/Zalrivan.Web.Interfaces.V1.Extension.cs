@@ -14,7 +14,7 @@ namespace Zalrivan.Web.Interfaces.V1 {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public sealed class View : pb::IMessage<View>
+    public sealed partial class View : pb::IMessage<View>
         , pb::IBufferMessage
     {
         private static readonly pb::MessageParser<View> _parser = new pb::MessageParser<View>(() => new View());
@@ -477,7 +477,7 @@ namespace Zalrivan.Web.Interfaces.V1 {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public sealed class ViewDetailReply : pb::IMessage<ViewDetailReply>
+    public sealed partial class ViewDetailReply : pb::IMessage<ViewDetailReply>
         , pb::IBufferMessage
     {
         private static readonly pb::MessageParser<ViewDetailReply> _parser = new pb::MessageParser<ViewDetailReply>(() => new ViewDetailReply());

@@ -37,9 +37,9 @@ namespace Zalrivan.App.Distribution.Setting.Privacy {
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      // Index 1 is this message's position among the message types declared in the privacy file
+      // Index 0 is this message's position among the message types declared in the privacy file
       // descriptor. It must change if messages are reordered there.
-      get { return global::Zalrivan.App.Distribution.Setting.Privacy.PrivacyReflection.Descriptor.MessageTypes[1]; }
+      get { return global::Zalrivan.App.Distribution.Setting.Privacy.PrivacyReflection.Descriptor.MessageTypes[0]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

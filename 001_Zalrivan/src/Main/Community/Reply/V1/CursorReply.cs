@@ -123,10 +123,10 @@ namespace Zalrivan.Main.Community.Reply.V1 {
     /// <summary>Field number for the "mode" field.</summary>
     public const int ModeFieldNumber = 5;
     /// <summary>
-    /// Proto3 default for the enum; any value equal to UnknownMode is treated as unset and is never
+    /// Proto3 default for the enum; any value equal to Mode.Default is treated as unset and is never
     /// written to the wire.
     /// </summary>
-    private global::Zalrivan.Main.Community.Reply.V1.Mode mode_ = global::Zalrivan.Main.Community.Reply.V1.Mode.UnknownMode;
+    private global::Zalrivan.Main.Community.Reply.V1.Mode mode_ = global::Zalrivan.Main.Community.Reply.V1.Mode.Default;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public global::Zalrivan.Main.Community.Reply.V1.Mode Mode {
@@ -187,7 +187,7 @@ namespace Zalrivan.Main.Community.Reply.V1 {
       if (Prev != 0L) hash ^= Prev.GetHashCode();
       if (IsBegin != false) hash ^= IsBegin.GetHashCode();
       if (IsEnd != false) hash ^= IsEnd.GetHashCode();
-      if (Mode != global::Zalrivan.Main.Community.Reply.V1.Mode.UnknownMode) hash ^= Mode.GetHashCode();
+      if (Mode != global::Zalrivan.Main.Community.Reply.V1.Mode.Default) hash ^= Mode.GetHashCode();
       if (ModeText.Length != 0) hash ^= ModeText.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
@@ -209,7 +209,7 @@ namespace Zalrivan.Main.Community.Reply.V1 {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
-      // Proto3 presence rule: a field equal to its default (0, false, UnknownMode, empty string)
+      // Proto3 presence rule: a field equal to its default (0, false, Mode.Default, empty string)
       // is omitted, so an all-default cursor serializes to zero bytes plus unknown fields.
       if (Next != 0L) {
         // Tag is field number shifted left three bits plus wire type: field 1 as varint gives 1 <<
@@ -229,7 +229,7 @@ namespace Zalrivan.Main.Community.Reply.V1 {
         output.WriteRawTag(32);
         output.WriteBool(IsEnd);
       }
-      if (Mode != global::Zalrivan.Main.Community.Reply.V1.Mode.UnknownMode) {
+      if (Mode != global::Zalrivan.Main.Community.Reply.V1.Mode.Default) {
         output.WriteRawTag(40);
         output.WriteEnum((int) Mode);
       }
@@ -263,7 +263,7 @@ namespace Zalrivan.Main.Community.Reply.V1 {
       if (IsEnd != false) {
         size += 1 + 1;
       }
-      if (Mode != global::Zalrivan.Main.Community.Reply.V1.Mode.UnknownMode) {
+      if (Mode != global::Zalrivan.Main.Community.Reply.V1.Mode.Default) {
         // Enums encode as int32 varints, so a negative enum value would also take 10 bytes.
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Mode);
       }
@@ -286,7 +286,7 @@ namespace Zalrivan.Main.Community.Reply.V1 {
         return;
       }
       // Only non-default values overwrite, so a merge can never reset a field back to 0, false,
-      // UnknownMode or empty; clear such a field by assigning it directly.
+      // Mode.Default or empty; clear such a field by assigning it directly.
       if (other.Next != 0L) {
         Next = other.Next;
       }
@@ -299,7 +299,7 @@ namespace Zalrivan.Main.Community.Reply.V1 {
       if (other.IsEnd != false) {
         IsEnd = other.IsEnd;
       }
-      if (other.Mode != global::Zalrivan.Main.Community.Reply.V1.Mode.UnknownMode) {
+      if (other.Mode != global::Zalrivan.Main.Community.Reply.V1.Mode.Default) {
         Mode = other.Mode;
       }
       if (other.ModeText.Length != 0) {
@@ -438,7 +438,7 @@ namespace Zalrivan.Main.Community.Reply.V1 {
 
     /// <summary>Field number for the "mode" field.</summary>
     public const int ModeFieldNumber = 4;
-    private global::Zalrivan.Main.Community.Reply.V1.Mode mode_ = global::Zalrivan.Main.Community.Reply.V1.Mode.UnknownMode;
+    private global::Zalrivan.Main.Community.Reply.V1.Mode mode_ = global::Zalrivan.Main.Community.Reply.V1.Mode.Default;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public global::Zalrivan.Main.Community.Reply.V1.Mode Mode {
@@ -477,7 +477,7 @@ namespace Zalrivan.Main.Community.Reply.V1 {
       int hash = 1;
       if (Next != 0L) hash ^= Next.GetHashCode();
       if (Prev != 0L) hash ^= Prev.GetHashCode();
-      if (Mode != global::Zalrivan.Main.Community.Reply.V1.Mode.UnknownMode) hash ^= Mode.GetHashCode();
+      if (Mode != global::Zalrivan.Main.Community.Reply.V1.Mode.Default) hash ^= Mode.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -506,7 +506,7 @@ namespace Zalrivan.Main.Community.Reply.V1 {
         output.WriteRawTag(16);
         output.WriteInt64(Prev);
       }
-      if (Mode != global::Zalrivan.Main.Community.Reply.V1.Mode.UnknownMode) {
+      if (Mode != global::Zalrivan.Main.Community.Reply.V1.Mode.Default) {
         // Field 4 as varint gives 4 << 3 | 0 = 32.
         output.WriteRawTag(32);
         output.WriteEnum((int) Mode);
@@ -527,7 +527,7 @@ namespace Zalrivan.Main.Community.Reply.V1 {
       if (Prev != 0L) {
         size += 1 + pb::CodedOutputStream.ComputeInt64Size(Prev);
       }
-      if (Mode != global::Zalrivan.Main.Community.Reply.V1.Mode.UnknownMode) {
+      if (Mode != global::Zalrivan.Main.Community.Reply.V1.Mode.Default) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Mode);
       }
       if (_unknownFields != null) {
@@ -549,7 +549,7 @@ namespace Zalrivan.Main.Community.Reply.V1 {
       if (other.Prev != 0L) {
         Prev = other.Prev;
       }
-      if (other.Mode != global::Zalrivan.Main.Community.Reply.V1.Mode.UnknownMode) {
+      if (other.Mode != global::Zalrivan.Main.Community.Reply.V1.Mode.Default) {
         Mode = other.Mode;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

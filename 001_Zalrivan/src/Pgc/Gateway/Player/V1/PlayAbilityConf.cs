@@ -25,9 +25,9 @@ namespace Zalrivan.Pgc.Gateway.Player.V1 {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      // Index 5 is this message's position in the generated file descriptor's message list.
+      // Index 0 is this message's position in the generated file descriptor's message list.
       // Reordering messages in the source file changes it.
-      get { return global::Zalrivan.Pgc.Gateway.Player.V1.PlayurlReflection.Descriptor.MessageTypes[5]; }
+      get { return global::Zalrivan.Pgc.Gateway.Player.V1.PlayurlReflection.Descriptor.MessageTypes[0]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]

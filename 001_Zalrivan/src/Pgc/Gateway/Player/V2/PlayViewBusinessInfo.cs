@@ -158,7 +158,7 @@ public sealed partial class PlayViewBusinessInfo : pb::IMessage<PlayViewBusiness
 
   /// <summary>Field number for the "inline_type" field.</summary>
   public const int InlineTypeFieldNumber = 7;
-  private global::Zalrivan.Pgc.Gateway.Player.V2.InlineType inlineType_ = global::Zalrivan.Pgc.Gateway.Player.V2.InlineType.Default;
+  private global::Zalrivan.Pgc.Gateway.Player.V2.InlineType inlineType_ = global::Zalrivan.Pgc.Gateway.Player.V2.InlineType.TypeUnknown;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   public global::Zalrivan.Pgc.Gateway.Player.V2.InlineType InlineType {
@@ -216,7 +216,7 @@ public sealed partial class PlayViewBusinessInfo : pb::IMessage<PlayViewBusiness
 
   /// <summary>Field number for the "drm_tech_type" field.</summary>
   public const int DrmTechTypeFieldNumber = 12;
-  private global::Zalrivan.Pgc.Gateway.Player.V2.DrmTechType drmTechType_ = global::Zalrivan.Pgc.Gateway.Player.V2.DrmTechType.DrmNone;
+  private global::Zalrivan.Pgc.Gateway.Player.V2.DrmTechType drmTechType_ = global::Zalrivan.Pgc.Gateway.Player.V2.DrmTechType.Non;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   public global::Zalrivan.Pgc.Gateway.Player.V2.DrmTechType DrmTechType {
@@ -375,12 +375,12 @@ public sealed partial class PlayViewBusinessInfo : pb::IMessage<PlayViewBusiness
     if (PlaybackSpeedColor.Length != 0) hash ^= PlaybackSpeedColor.GetHashCode();
     if (continuePlayInfo_ != null) hash ^= ContinuePlayInfo.GetHashCode();
     hash ^= clipInfo_.GetHashCode();
-    if (InlineType != global::Zalrivan.Pgc.Gateway.Player.V2.InlineType.Default) hash ^= InlineType.GetHashCode();
+    if (InlineType != global::Zalrivan.Pgc.Gateway.Player.V2.InlineType.TypeUnknown) hash ^= InlineType.GetHashCode();
     if (EpWholeDuration != 0) hash ^= EpWholeDuration.GetHashCode();
     if (dimension_ != null) hash ^= Dimension.GetHashCode();
     hash ^= QualityExtMap.GetHashCode();
     hash ^= ExpMap.GetHashCode();
-    if (DrmTechType != global::Zalrivan.Pgc.Gateway.Player.V2.DrmTechType.DrmNone) hash ^= DrmTechType.GetHashCode();
+    if (DrmTechType != global::Zalrivan.Pgc.Gateway.Player.V2.DrmTechType.Non) hash ^= DrmTechType.GetHashCode();
     if (LimitActionType != 0) hash ^= LimitActionType.GetHashCode();
     if (IsDrm != false) hash ^= IsDrm.GetHashCode();
     if (recordInfo_ != null) hash ^= RecordInfo.GetHashCode();
@@ -437,7 +437,7 @@ public sealed partial class PlayViewBusinessInfo : pb::IMessage<PlayViewBusiness
     // Each clip is written under tag 50, which is field 6 shifted left by three, plus wire type 2.
     // An empty list writes nothing.
     clipInfo_.WriteTo(ref output, _repeated_clipInfo_codec);
-    if (InlineType != global::Zalrivan.Pgc.Gateway.Player.V2.InlineType.Default) {
+    if (InlineType != global::Zalrivan.Pgc.Gateway.Player.V2.InlineType.TypeUnknown) {
       output.WriteRawTag(56);
       output.WriteEnum((int) InlineType);
     }
@@ -454,7 +454,7 @@ public sealed partial class PlayViewBusinessInfo : pb::IMessage<PlayViewBusiness
     // equal maps can still produce different bytes.
     qualityExtMap_.WriteTo(ref output, _map_qualityExtMap_codec);
     expMap_.WriteTo(ref output, _map_expMap_codec);
-    if (DrmTechType != global::Zalrivan.Pgc.Gateway.Player.V2.DrmTechType.DrmNone) {
+    if (DrmTechType != global::Zalrivan.Pgc.Gateway.Player.V2.DrmTechType.Non) {
       output.WriteRawTag(96);
       output.WriteEnum((int) DrmTechType);
     }
@@ -521,7 +521,7 @@ public sealed partial class PlayViewBusinessInfo : pb::IMessage<PlayViewBusiness
       size += 1 + pb::CodedOutputStream.ComputeMessageSize(ContinuePlayInfo);
     }
     size += clipInfo_.CalculateSize(_repeated_clipInfo_codec);
-    if (InlineType != global::Zalrivan.Pgc.Gateway.Player.V2.InlineType.Default) {
+    if (InlineType != global::Zalrivan.Pgc.Gateway.Player.V2.InlineType.TypeUnknown) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) InlineType);
     }
     if (EpWholeDuration != 0) {
@@ -534,7 +534,7 @@ public sealed partial class PlayViewBusinessInfo : pb::IMessage<PlayViewBusiness
     }
     size += qualityExtMap_.CalculateSize(_map_qualityExtMap_codec);
     size += expMap_.CalculateSize(_map_expMap_codec);
-    if (DrmTechType != global::Zalrivan.Pgc.Gateway.Player.V2.DrmTechType.DrmNone) {
+    if (DrmTechType != global::Zalrivan.Pgc.Gateway.Player.V2.DrmTechType.Non) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) DrmTechType);
     }
     if (LimitActionType != 0) {
@@ -597,7 +597,7 @@ public sealed partial class PlayViewBusinessInfo : pb::IMessage<PlayViewBusiness
     }
     // Appending here means merging a message into itself doubles the clip list.
     clipInfo_.Add(other.clipInfo_);
-    if (other.InlineType != global::Zalrivan.Pgc.Gateway.Player.V2.InlineType.Default) {
+    if (other.InlineType != global::Zalrivan.Pgc.Gateway.Player.V2.InlineType.TypeUnknown) {
       InlineType = other.InlineType;
     }
     if (other.EpWholeDuration != 0) {
@@ -611,7 +611,7 @@ public sealed partial class PlayViewBusinessInfo : pb::IMessage<PlayViewBusiness
     }
     qualityExtMap_.MergeFrom(other.qualityExtMap_);
     expMap_.MergeFrom(other.expMap_);
-    if (other.DrmTechType != global::Zalrivan.Pgc.Gateway.Player.V2.DrmTechType.DrmNone) {
+    if (other.DrmTechType != global::Zalrivan.Pgc.Gateway.Player.V2.DrmTechType.Non) {
       DrmTechType = other.DrmTechType;
     }
     if (other.LimitActionType != 0) {

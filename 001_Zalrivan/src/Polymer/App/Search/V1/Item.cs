@@ -166,7 +166,6 @@ namespace Zalrivan.Polymer.App.Search.V1 {
     }
 
     /// <summary>Field number for the "uri" field.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public const int UriFieldNumber = 1;
     private string uri_ = "";
@@ -182,7 +181,6 @@ namespace Zalrivan.Polymer.App.Search.V1 {
     }
 
     /// <summary>Field number for the "param" field.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public const int ParamFieldNumber = 2;
     private string param_ = "";
@@ -196,7 +194,6 @@ namespace Zalrivan.Polymer.App.Search.V1 {
     }
 
     /// <summary>Field number for the "goto" field.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public const int GotoFieldNumber = 3;
     private string goto_ = "";
@@ -210,7 +207,6 @@ namespace Zalrivan.Polymer.App.Search.V1 {
     }
 
     /// <summary>Field number for the "linktype" field.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public const int LinktypeFieldNumber = 4;
     private string linktype_ = "";
@@ -224,7 +220,6 @@ namespace Zalrivan.Polymer.App.Search.V1 {
     }
 
     /// <summary>Field number for the "position" field.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public const int PositionFieldNumber = 5;
     private int position_;
@@ -240,7 +235,6 @@ namespace Zalrivan.Polymer.App.Search.V1 {
     }
 
     /// <summary>Field number for the "trackid" field.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public const int TrackidFieldNumber = 6;
     private string trackid_ = "";
@@ -256,7 +250,6 @@ namespace Zalrivan.Polymer.App.Search.V1 {
     }
 
     /// <summary>Field number for the "special" field.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public const int SpecialFieldNumber = 7;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -276,7 +269,6 @@ namespace Zalrivan.Polymer.App.Search.V1 {
     }
 
     /// <summary>Field number for the "article" field.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public const int ArticleFieldNumber = 8;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -290,7 +282,6 @@ namespace Zalrivan.Polymer.App.Search.V1 {
     }
 
     /// <summary>Field number for the "banner" field.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public const int BannerFieldNumber = 9;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -304,7 +295,6 @@ namespace Zalrivan.Polymer.App.Search.V1 {
     }
 
     /// <summary>Field number for the "live" field.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public const int LiveFieldNumber = 10;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -318,7 +308,6 @@ namespace Zalrivan.Polymer.App.Search.V1 {
     }
 
     /// <summary>Field number for the "game" field.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public const int GameFieldNumber = 11;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -332,7 +321,6 @@ namespace Zalrivan.Polymer.App.Search.V1 {
     }
 
     /// <summary>Field number for the "purchase" field.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public const int PurchaseFieldNumber = 12;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -346,7 +334,6 @@ namespace Zalrivan.Polymer.App.Search.V1 {
     }
 
     /// <summary>Field number for the "recommend_word" field.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public const int RecommendWordFieldNumber = 13;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -360,7 +347,6 @@ namespace Zalrivan.Polymer.App.Search.V1 {
     }
 
     /// <summary>Field number for the "dynamic" field.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public const int DynamicFieldNumber = 14;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -374,7 +360,6 @@ namespace Zalrivan.Polymer.App.Search.V1 {
     }
 
     /// <summary>Field number for the "suggest_keyword" field.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public const int SuggestKeywordFieldNumber = 15;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -388,7 +373,6 @@ namespace Zalrivan.Polymer.App.Search.V1 {
     }
 
     /// <summary>Field number for the "special_guide" field.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public const int SpecialGuideFieldNumber = 16;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -402,7 +386,6 @@ namespace Zalrivan.Polymer.App.Search.V1 {
     }
 
     /// <summary>Field number for the "comic" field.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public const int ComicFieldNumber = 17;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -416,7 +399,6 @@ namespace Zalrivan.Polymer.App.Search.V1 {
     }
 
     /// <summary>Field number for the "channel_new" field.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public const int ChannelNewFieldNumber = 18;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -430,7 +412,6 @@ namespace Zalrivan.Polymer.App.Search.V1 {
     }
 
     /// <summary>Field number for the "ogv_card" field.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public const int OgvCardFieldNumber = 19;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -444,7 +425,6 @@ namespace Zalrivan.Polymer.App.Search.V1 {
     }
 
     /// <summary>Field number for the "bangumi_relates" field.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public const int BangumiRelatesFieldNumber = 20;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -458,7 +438,6 @@ namespace Zalrivan.Polymer.App.Search.V1 {
     }
 
     /// <summary>Field number for the "find_more" field.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public const int FindMoreFieldNumber = 21;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -472,7 +451,6 @@ namespace Zalrivan.Polymer.App.Search.V1 {
     }
 
     /// <summary>Field number for the "esport" field.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public const int EsportFieldNumber = 22;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -486,7 +464,6 @@ namespace Zalrivan.Polymer.App.Search.V1 {
     }
 
     /// <summary>Field number for the "author_new" field.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public const int AuthorNewFieldNumber = 23;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -500,7 +477,6 @@ namespace Zalrivan.Polymer.App.Search.V1 {
     }
 
     /// <summary>Field number for the "tips" field.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public const int TipsFieldNumber = 24;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -514,7 +490,6 @@ namespace Zalrivan.Polymer.App.Search.V1 {
     }
 
     /// <summary>Field number for the "cm" field.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public const int CmFieldNumber = 25;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -528,7 +503,6 @@ namespace Zalrivan.Polymer.App.Search.V1 {
     }
 
     /// <summary>Field number for the "pedia_card" field.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public const int PediaCardFieldNumber = 26;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -542,7 +516,6 @@ namespace Zalrivan.Polymer.App.Search.V1 {
     }
 
     /// <summary>Field number for the "ugc_inline" field.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public const int UgcInlineFieldNumber = 27;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -556,7 +529,6 @@ namespace Zalrivan.Polymer.App.Search.V1 {
     }
 
     /// <summary>Field number for the "live_inline" field.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public const int LiveInlineFieldNumber = 28;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -570,7 +542,6 @@ namespace Zalrivan.Polymer.App.Search.V1 {
     }
 
     /// <summary>Field number for the "top_game" field.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public const int TopGameFieldNumber = 29;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -584,7 +555,6 @@ namespace Zalrivan.Polymer.App.Search.V1 {
     }
 
     /// <summary>Field number for the "sports" field.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public const int SportsFieldNumber = 30;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -598,7 +568,6 @@ namespace Zalrivan.Polymer.App.Search.V1 {
     }
 
     /// <summary>Field number for the "pedia_card_inline" field.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public const int PediaCardInlineFieldNumber = 31;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -612,7 +581,6 @@ namespace Zalrivan.Polymer.App.Search.V1 {
     }
 
     /// <summary>Field number for the "recommend_tips" field.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public const int RecommendTipsFieldNumber = 32;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -626,7 +594,6 @@ namespace Zalrivan.Polymer.App.Search.V1 {
     }
 
     /// <summary>Field number for the "collection_card" field.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public const int CollectionCardFieldNumber = 33;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -640,7 +607,6 @@ namespace Zalrivan.Polymer.App.Search.V1 {
     }
 
     /// <summary>Field number for the "ogv_channel" field.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public const int OgvChannelFieldNumber = 34;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -654,7 +620,6 @@ namespace Zalrivan.Polymer.App.Search.V1 {
     }
 
     /// <summary>Field number for the "ogv_inline" field.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public const int OgvInlineFieldNumber = 35;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -668,7 +633,6 @@ namespace Zalrivan.Polymer.App.Search.V1 {
     }
 
     /// <summary>Field number for the "author" field.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public const int AuthorFieldNumber = 36;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -682,7 +646,6 @@ namespace Zalrivan.Polymer.App.Search.V1 {
     }
 
     /// <summary>Field number for the "av" field.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public const int AvFieldNumber = 37;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -696,7 +659,6 @@ namespace Zalrivan.Polymer.App.Search.V1 {
     }
 
     /// <summary>Field number for the "bangumi" field.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public const int BangumiFieldNumber = 38;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -710,7 +672,6 @@ namespace Zalrivan.Polymer.App.Search.V1 {
     }
 
     /// <summary>Field number for the "esports_inline" field.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public const int EsportsInlineFieldNumber = 39;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

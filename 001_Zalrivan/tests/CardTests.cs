@@ -1,0 +1,139 @@
+using Google.Protobuf;
+using Google.Protobuf.WellKnownTypes;
+using Xunit;
+using Zalrivan.App.Card.V1;
+using Zalrivan.App.Show.V1;
+
+namespace Zalrivan.Tests
+{
+    public class CardTests
+    {
+        private static T RoundTrip<T>(T message, MessageParser<T> parser) where T : IMessage<T>
+        {
+            var parsed = parser.ParseFrom(message.ToByteArray());
+            Assert.Equal(message, parsed);
+            return parsed;
+        }
+
+        // A popular reply holds cards of the full classes, of the property-only classes of the
+        // single file (with their added message members) and of the double file.
+        [Fact]
+        public void PopularReplyWithCardsRoundTrips()
+        {
+            var allV2 = new ThreeItemAllV2 { Base = new Base { Title = "all", ThreePointV2 = { new ThreePointV2 { Title = "tp" } } } };
+            allV2.Item.Add(new TwoItemHV1Item { Title = "one", Args = new Args { UpId = 7 } });
+            var hot = new DynamicHot { TopLeftTitle = "hot" };
+            hot.Covers.Add("c1");
+            var reply = new PopularReply
+            {
+                Items =
+                {
+                    new Card { SmallCoverV5 = new SmallCoverV5 { CoverGif = "g", Up = new Up { Name = "up" } } },
+                    new Card { ThreeItemAllV2 = allV2 },
+                    new Card { ThreeItemHV5 = hot },
+                },
+                Config = new Config(),
+                Ver = "v1",
+            };
+            var parsed = RoundTrip(reply, PopularReply.Parser);
+            Assert.Equal(Card.ItemOneofCase.ThreeItemAllV2, parsed.Items[1].ItemCase);
+            Assert.Equal("one", parsed.Items[1].ThreeItemAllV2.Item[0].Title);
+            var json = reply.ToString();
+            foreach (var name in new[] { "items", "smallCoverV5", "threeItemAllV2", "threeItemHV5", "threePointV2", "covers", "config", "ver" })
+                Assert.Contains("\"" + name + "\"", json);
+
+            var small = new SmallCoverV2 { Base = new Base { Title = "double" }, RcmdReasonStyle = new ReasonStyle { Text = "r" } };
+            Assert.Contains("\"rcmdReasonStyle\"", RoundTrip(small, SmallCoverV2.Parser).ToString());
+        }
+
+        // The added members of a property-only class: a clone owns copies of its list items, a
+        // merge appends to the list.
+        [Fact]
+        public void PropertyOnlyCardClonesDeepAndMergesLists()
+        {
+            var entrance = new PopularTopEntrance();
+            entrance.Items.Add(new EntranceItem { Title = "a", Bubble = new Bubble { Version = 1 } });
+            var copy = entrance.Clone();
+            copy.Items[0].Bubble.Version = 2;
+            Assert.Equal(1, entrance.Items[0].Bubble.Version);
+            copy.MergeFrom(entrance);
+            Assert.Equal(2, copy.Items.Count);
+        }
+
+        [Fact]
+        public void AdRecordRoundTrips()
+        {
+            var tab = new Zalrivan.Ad.V1.TabExtraDto
+            {
+                TabUrl = "u",
+                DownloadWhitelist = { new Zalrivan.Ad.V1.AppPackageDto { ApkName = "apk", Size = 9 } },
+                OpenWhitelist = { "w" },
+            };
+            var panel = new Zalrivan.Ad.V1.AdFeedbackPanelDto
+            {
+                Toast = "t",
+                FeedbackPanelDetail =
+                {
+                    new Zalrivan.Ad.V1.AdFeedbackPanelModuleDto
+                    {
+                        ModuleId = 3,
+                        SecondaryPanel = { new Zalrivan.Ad.V1.AdSecondFeedbackPanelDto { ReasonId = 4, Text = "why" } },
+                    },
+                },
+            };
+            var info = new AdInfo { CreativeId = 5, CreativeContent = new CreativeContent { Title = "ad" }, Extra = ByteString.CopyFromUtf8("x") };
+            RoundTrip(tab, Zalrivan.Ad.V1.TabExtraDto.Parser);
+            RoundTrip(panel, Zalrivan.Ad.V1.AdFeedbackPanelDto.Parser);
+            RoundTrip(info, AdInfo.Parser);
+            var json = tab.ToString() + panel.ToString() + info.ToString();
+            foreach (var name in new[] { "tabUrl", "downloadWhitelist", "apkName", "openWhitelist", "feedbackPanelDetail", "secondaryPanel", "reasonId", "creativeContent", "extra" })
+                Assert.Contains("\"" + name + "\"", json);
+        }
+
+        [Fact]
+        public void SplashItemRoundTrips()
+        {
+            var item = new Zalrivan.App.Splash.V1.SplashItem
+            {
+                Id = 1,
+                BeginTime = 1700000000,
+                SchemaCallupWhiteList = { "pkg" },
+                Extra = Any.Pack(new StringValue { Value = "e" }),
+                EnablePreDownload = true,
+            };
+            var json = RoundTrip(item, Zalrivan.App.Splash.V1.SplashItem.Parser).ToString();
+            foreach (var name in new[] { "id", "beginTime", "schemaCallupWhiteList", "extra", "enablePreDownload" })
+                Assert.Contains("\"" + name + "\"", json);
+        }
+
+        // The wrapper messages of the distribution file declare no fields: what they carry stays
+        // as unknown fields and is written back byte for byte.
+        [Fact]
+        public void PlaySettingsConfigRoundTripsWrappersUnchanged()
+        {
+            var on = Zalrivan.App.Distribution.V1.BoolValue.Parser.ParseFrom(new byte[] { 0x08, 0x01 });
+            var level = Zalrivan.App.Distribution.V1.Int64Value.Parser.ParseFrom(new byte[] { 0x08, 0x96, 0x01 });
+            var config = new Zalrivan.App.Distribution.Setting.Play.PlayConfig { ShouldAutoPlay = on, ColorFilter = level };
+            var parsed = RoundTrip(config, Zalrivan.App.Distribution.Setting.Play.PlayConfig.Parser);
+            Assert.Equal(new byte[] { 0x08, 0x96, 0x01 }, parsed.ColorFilter.ToByteArray());
+            var json = config.ToString();
+            Assert.Contains("\"shouldAutoPlay\"", json);
+            Assert.Contains("\"colorFilter\"", json);
+            var cloud = new Zalrivan.App.Distribution.Setting.Play.CloudPlayConfig { EnableDolby = on.Clone() };
+            Assert.Contains("\"enableDolby\"", RoundTrip(cloud, Zalrivan.App.Distribution.Setting.Play.CloudPlayConfig.Parser).ToString());
+        }
+
+        [Fact]
+        public void PrivacySettingsConfigRoundTrips()
+        {
+            var config = new Zalrivan.App.Distribution.Setting.Privacy.PrivacySettingsConfig
+            {
+                AdRecommandStore = new Zalrivan.App.Distribution.V1.BoolValue(),
+                SensorAccess = Zalrivan.App.Distribution.V1.BoolValue.Parser.ParseFrom(new byte[] { 0x08, 0x01 }),
+            };
+            var json = RoundTrip(config, Zalrivan.App.Distribution.Setting.Privacy.PrivacySettingsConfig.Parser).ToString();
+            Assert.Contains("\"adRecommandStore\"", json);
+            Assert.Contains("\"sensorAccess\"", json);
+        }
+    }
+}
