@@ -60,6 +60,42 @@ namespace Zalrivan.Tests
             Assert.Equal(2, copy.Items.Count);
         }
 
+        // A topic reply: the first-commit classes over the generated cards, a dynamic item of the
+        // dynamic file and a card base of the common card file.
+        [Fact]
+        public void TopicReplyRoundTrips()
+        {
+            var fold = new Zalrivan.App.Topic.V1.TopicDetailsFoldReply
+            {
+                FoldCount = 2,
+                TopicCardList = new Zalrivan.App.Topic.V1.TopicCardList
+                {
+                    HasMore = true,
+                    TopicCardItems =
+                    {
+                        new Zalrivan.App.Topic.V1.TopicCardItem
+                        {
+                            Type = (int) Zalrivan.App.Topic.V1.TopicCardType.VideoSmallCard,
+                            VideoSmallCardItem = new Zalrivan.App.Topic.V1.VideoSmallCardItem { VideoCardBase = new Zalrivan.App.Topic.V1.VideoCardBase { Aid = 8 } },
+                        },
+                        new Zalrivan.App.Topic.V1.TopicCardItem { Type = (int) Zalrivan.App.Topic.V1.TopicCardType.Dynamic, DynamicItem = new Zalrivan.App.Dynamic.V2.DynamicItem() },
+                    },
+                },
+            };
+            var all = new Zalrivan.App.Topic.V1.TopicDetailsAllReply
+            {
+                DetailsTopInfo = new Zalrivan.App.Topic.V1.DetailsTopInfo { TopicInfo = new Zalrivan.App.Topic.V1.TopicInfo { Name = "t" }, StatsDesc = "s" },
+                FunctionalCard = new Zalrivan.App.Topic.V1.FunctionalCard(),
+            };
+            RoundTrip(fold, Zalrivan.App.Topic.V1.TopicDetailsFoldReply.Parser);
+            RoundTrip(all, Zalrivan.App.Topic.V1.TopicDetailsAllReply.Parser);
+            var card = new Zalrivan.App.Topic.V1.OperationCard { LargeCoverInline = new Zalrivan.App.Topic.V1.LargeCoverInline { Base = new Base { Title = "b" } } };
+            Assert.Equal(Zalrivan.App.Topic.V1.OperationCard.CardOneofCase.LargeCoverInline, RoundTrip(card, Zalrivan.App.Topic.V1.OperationCard.Parser).CardCase);
+            var json = fold.ToString() + all.ToString();
+            foreach (var name in new[] { "foldCount", "topicCardList", "topicCardItems", "videoSmallCardItem", "dynamicItem", "hasMore", "detailsTopInfo", "topicInfo", "functionalCard" })
+                Assert.Contains("\"" + name + "\"", json);
+        }
+
         [Fact]
         public void AdRecordRoundTrips()
         {

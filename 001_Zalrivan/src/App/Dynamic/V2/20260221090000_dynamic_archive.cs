@@ -49,7 +49,7 @@ public sealed class RcmdCampusBrief : IMessage<RcmdCampusBrief>, IMessage, IEqua
 
     public static MessageParser<RcmdCampusBrief> Parser => _parser;
 
-    public static MessageDescriptor Descriptor => DynamicReflection.Descriptor.MessageTypes[272];
+    public static MessageDescriptor Descriptor => DynamicReflection.Descriptor.MessageTypes[159];
 
     MessageDescriptor IMessage.Descriptor => Descriptor;
 
@@ -325,7 +325,7 @@ public sealed class RcmdItem : IMessage<RcmdItem>, IMessage, IEquatable<RcmdItem
 
     public static MessageParser<RcmdItem> Parser => _parser;
 
-    public static MessageDescriptor Descriptor => DynamicReflection.Descriptor.MessageTypes[273];
+    public static MessageDescriptor Descriptor => DynamicReflection.Descriptor.MessageTypes[160];
 
     MessageDescriptor IMessage.Descriptor => Descriptor;
 
@@ -537,7 +537,7 @@ public sealed class RcmdOption : IMessage<RcmdOption>, IMessage, IEquatable<Rcmd
 
     public static MessageParser<RcmdOption> Parser => _parser;
 
-    public static MessageDescriptor Descriptor => DynamicReflection.Descriptor.MessageTypes[274];
+    public static MessageDescriptor Descriptor => DynamicReflection.Descriptor.MessageTypes[161];
 
     MessageDescriptor IMessage.Descriptor => Descriptor;
 

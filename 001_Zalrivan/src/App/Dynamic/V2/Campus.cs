@@ -433,16 +433,13 @@ namespace Zalrivan.App.Dynamic.V2 {
   {
     static readonly string __ServiceName = "zalrivan.app.dynamic.v2.Campus";
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
     static readonly grpc::Marshaller<global::Zalrivan.App.Dynamic.V2.WaterFlowRcmdReq> __Marshaller_zalrivan_app_dynamic_v2_WaterFlowRcmdReq = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::Zalrivan.App.Dynamic.V2.WaterFlowRcmdReq.Parser));
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
     static readonly grpc::Marshaller<global::Zalrivan.App.Dynamic.V2.WaterFlowRcmdResp> __Marshaller_zalrivan_app_dynamic_v2_WaterFlowRcmdResp = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::Zalrivan.App.Dynamic.V2.WaterFlowRcmdResp.Parser));
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
     static readonly grpc::Method<global::Zalrivan.App.Dynamic.V2.WaterFlowRcmdReq, global::Zalrivan.App.Dynamic.V2.WaterFlowRcmdResp> __Method_WaterFlowRcmd = new grpc::Method<global::Zalrivan.App.Dynamic.V2.WaterFlowRcmdReq, global::Zalrivan.App.Dynamic.V2.WaterFlowRcmdResp>(

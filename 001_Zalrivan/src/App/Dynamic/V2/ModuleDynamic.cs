@@ -31,7 +31,7 @@ namespace Zalrivan.App.Dynamic.V2 {
     public static pbr::MessageDescriptor Descriptor {
       // The index refers to this type's position in the file descriptor's message list. It must
       // stay in step with DynamicReflection whenever that schema changes.
-      get { return global::Zalrivan.App.Dynamic.V2.DynamicReflection.Descriptor.MessageTypes[221]; }
+      get { return global::Zalrivan.App.Dynamic.V2.DynamicReflection.Descriptor.MessageTypes[142]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -25,7 +25,7 @@ namespace Zalrivan.App.Dynamic.V2 {
         // The index selects this message's descriptor from the file's MessageTypes list. It has to
         // match the type's position in that list, otherwise reflection and JSON formatting would
         // describe a different message.
-        get { return global::Zalrivan.App.Dynamic.V2.DynamicReflection.Descriptor.MessageTypes[256]; }
+        get { return global::Zalrivan.App.Dynamic.V2.DynamicReflection.Descriptor.MessageTypes[152]; }
       }
 
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -27,7 +27,7 @@ namespace Zalrivan.App.Dynamic.V2 {
     public static pbr::MessageDescriptor Descriptor {
       // Position of this message among the types declared in the DynamicReflection file. It must
       // stay in step with the descriptor that file builds.
-      get { return global::Zalrivan.App.Dynamic.V2.DynamicReflection.Descriptor.MessageTypes[264]; }
+      get { return global::Zalrivan.App.Dynamic.V2.DynamicReflection.Descriptor.MessageTypes[153]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

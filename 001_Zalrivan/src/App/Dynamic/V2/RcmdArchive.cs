@@ -30,7 +30,7 @@ namespace Zalrivan.App.Dynamic.V2 {
       // The index must match this message's position in the file descriptor. If messages are
       // reordered in the schema without regenerating, reflection and JSON output would describe
       // the wrong type.
-      get { return global::Zalrivan.App.Dynamic.V2.DynamicReflection.Descriptor.MessageTypes[270]; }
+      get { return global::Zalrivan.App.Dynamic.V2.DynamicReflection.Descriptor.MessageTypes[157]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -24,7 +24,7 @@ public sealed class SearchChannel : pb::IMessage<SearchChannel>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
-    get { return global::Zalrivan.App.Dynamic.V2.DynamicReflection.Descriptor.MessageTypes[288]; }
+    get { return global::Zalrivan.App.Dynamic.V2.DynamicReflection.Descriptor.MessageTypes[174]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

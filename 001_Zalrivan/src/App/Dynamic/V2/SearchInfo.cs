@@ -24,7 +24,7 @@ public sealed class SearchInfo : pb::IMessage<SearchInfo>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
-    get { return global::Zalrivan.App.Dynamic.V2.DynamicReflection.Descriptor.MessageTypes[289]; }
+    get { return global::Zalrivan.App.Dynamic.V2.DynamicReflection.Descriptor.MessageTypes[175]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

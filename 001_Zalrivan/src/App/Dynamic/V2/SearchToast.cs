@@ -24,7 +24,7 @@ public sealed class SearchToast : pb::IMessage<SearchToast>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
-    get { return global::Zalrivan.App.Dynamic.V2.DynamicReflection.Descriptor.MessageTypes[290]; }
+    get { return global::Zalrivan.App.Dynamic.V2.DynamicReflection.Descriptor.MessageTypes[178]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -20,7 +20,7 @@ namespace Zalrivan.App.Dynamic.V2 {
             // The index 305 must match this message's position in the file descriptor. If messages
             // are added or reordered in the schema without regenerating this code, reflection and
             // JSON formatting will resolve to the wrong type.
-            get { return global::Zalrivan.App.Dynamic.V2.DynamicReflection.Descriptor.MessageTypes[305]; }
+            get { return global::Zalrivan.App.Dynamic.V2.DynamicReflection.Descriptor.MessageTypes[186]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCode]

@@ -21,7 +21,7 @@ namespace Zalrivan.App.Dynamic.V2 {
         public static pbr::MessageDescriptor Descriptor {
             // The index 306 must match this message's position in the file descriptor. It has to
             // be kept in step with the schema when regenerating.
-            get { return global::Zalrivan.App.Dynamic.V2.DynamicReflection.Descriptor.MessageTypes[306]; }
+            get { return global::Zalrivan.App.Dynamic.V2.DynamicReflection.Descriptor.MessageTypes[187]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCode]

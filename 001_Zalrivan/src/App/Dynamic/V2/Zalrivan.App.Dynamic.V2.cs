@@ -28,7 +28,7 @@ public sealed class ThreePointItem : pb::IMessage<ThreePointItem>
     public static pbr::MessageDescriptor Descriptor {
       // The index is the message's position in the file descriptor's MessageTypes list. It has to
       // stay in step with the declaration order in the schema.
-      get { return global::Zalrivan.App.Dynamic.V2.DynamicReflection.Descriptor.MessageTypes[314]; }
+      get { return global::Zalrivan.App.Dynamic.V2.DynamicReflection.Descriptor.MessageTypes[193]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -29,7 +29,7 @@ namespace Zalrivan.App.Dynamic.V2 {
     public static pbr::MessageDescriptor Descriptor {
       // The index must match this message's position in the DynamicReflection file descriptor, or
       // reflection and JSON formatting would describe the wrong type.
-      get { return global::Zalrivan.App.Dynamic.V2.DynamicReflection.Descriptor.MessageTypes[222]; }
+      get { return global::Zalrivan.App.Dynamic.V2.DynamicReflection.Descriptor.MessageTypes[143]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -240,7 +240,7 @@ namespace Zalrivan.App.Dynamic.V2 {
     public static pbr::MessageDescriptor Descriptor {
       // The index must match this message's position in the DynamicReflection file descriptor, one
       // after ModuleExtend.
-      get { return global::Zalrivan.App.Dynamic.V2.DynamicReflection.Descriptor.MessageTypes[223]; }
+      get { return global::Zalrivan.App.Dynamic.V2.DynamicReflection.Descriptor.MessageTypes[144]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -490,10 +490,10 @@ namespace Zalrivan.App.View.V1 {
         /// <summary>Field number for the "ecode" field.</summary>
         public const int EcodeFieldNumber = 28;
         /// <summary>
-        /// The default is ECode.None, which is not serialized. A value read from the wire that has
+        /// The default is ECode.Default, which is not serialized. A value read from the wire that has
         /// no named member is still stored, as a raw cast of the int.
         /// </summary>
-        private global::Zalrivan.App.View.V1.ECode ecode_ = global::Zalrivan.App.View.V1.ECode.None;
+        private global::Zalrivan.App.View.V1.ECode ecode_ = global::Zalrivan.App.View.V1.ECode.Default;
         /// <summary>
         /// 视频提示码 目前仅有一个视频拉黑状态
         /// scene:一个视频拉黑但可在他人主页查看
@@ -1034,7 +1034,7 @@ namespace Zalrivan.App.View.V1 {
             if (config_ != null) hash ^= Config.GetHashCode();
             if (ShareSubtitle.Length != 0) hash ^= ShareSubtitle.GetHashCode();
             if (interaction_ != null) hash ^= Interaction.GetHashCode();
-            if (Ecode != global::Zalrivan.App.View.V1.ECode.None) hash ^= Ecode.GetHashCode();
+            if (Ecode != global::Zalrivan.App.View.V1.ECode.Default) hash ^= Ecode.GetHashCode();
             if (customConfig_ != null) hash ^= CustomConfig.GetHashCode();
             hash ^= cms_.GetHashCode();
             if (cmConfig_ != null) hash ^= CmConfig.GetHashCode();
@@ -1186,7 +1186,7 @@ namespace Zalrivan.App.View.V1 {
                 output.WriteRawTag(218, 1);
                 output.WriteMessage(Interaction);
             }
-            if (Ecode != global::Zalrivan.App.View.V1.ECode.None) {
+            if (Ecode != global::Zalrivan.App.View.V1.ECode.Default) {
                 // 224 is field 28 (28 * 8 + 0). The enum is written as its int value.
                 output.WriteRawTag(224, 1);
                 output.WriteEnum((int) Ecode);
@@ -1393,7 +1393,7 @@ namespace Zalrivan.App.View.V1 {
             if (interaction_ != null) {
                 size += 2 + pb::CodedOutputStream.ComputeMessageSize(Interaction);
             }
-            if (Ecode != global::Zalrivan.App.View.V1.ECode.None) {
+            if (Ecode != global::Zalrivan.App.View.V1.ECode.Default) {
                 size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) Ecode);
             }
             if (customConfig_ != null) {
@@ -1615,9 +1615,9 @@ namespace Zalrivan.App.View.V1 {
                 }
                 Interaction.MergeFrom(other.Interaction);
             }
-            // ECode.None is the default enum value, so it is treated as "not set" and never copied
+            // ECode.Default is the default enum value, so it is treated as "not set" and never copied
             // over a set value.
-            if (other.Ecode != global::Zalrivan.App.View.V1.ECode.None) {
+            if (other.Ecode != global::Zalrivan.App.View.V1.ECode.Default) {
                 Ecode = other.Ecode;
             }
             if (other.customConfig_ != null) {

@@ -152,9 +152,9 @@ public sealed partial class OperationCard : pb::IMessage<OperationCard>
   /// <summary>Field number for the "biz_type" field.</summary>
   public const int BizTypeFieldNumber = 5;
   /// <summary>
-  /// BizUnknown is the default, and it is treated as unset when writing, hashing and merging.
+  /// BizType.None is the default, and it is treated as unset when writing, hashing and merging.
   /// </summary>
-  private global::Zalrivan.App.Viewunite.V1.BizType bizType_ = global::Zalrivan.App.Viewunite.V1.BizType.BizUnknown;
+  private global::Zalrivan.App.Viewunite.V1.BizType bizType_ = global::Zalrivan.App.Viewunite.V1.BizType.None;
   /// <summary>
   /// 卡片业务类型
   /// </summary>
@@ -296,7 +296,7 @@ public sealed partial class OperationCard : pb::IMessage<OperationCard>
     if (From != 0) hash ^= From.GetHashCode();
     if (To != 0) hash ^= To.GetHashCode();
     if (Status != false) hash ^= Status.GetHashCode();
-    if (BizType != global::Zalrivan.App.Viewunite.V1.BizType.BizUnknown) hash ^= BizType.GetHashCode();
+    if (BizType != global::Zalrivan.App.Viewunite.V1.BizType.None) hash ^= BizType.GetHashCode();
     if (content_ != null) hash ^= Content.GetHashCode();
     if (follow_ != null) hash ^= Follow.GetHashCode();
     if (reserve_ != null) hash ^= Reserve.GetHashCode();
@@ -326,7 +326,7 @@ public sealed partial class OperationCard : pb::IMessage<OperationCard>
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
-    // Fields equal to their default (zero, false, BizUnknown, null) are never written, so a zero
+    // Fields equal to their default (zero, false, BizType.None, null) are never written, so a zero
     // id and a missing id look the same on the wire and cannot be told apart after parsing.
     if (Id != 0L) {
       // 8 is (1 << 3) | 0: field 1, varint; the later raw tags follow the same rule, for example
@@ -346,7 +346,7 @@ public sealed partial class OperationCard : pb::IMessage<OperationCard>
       output.WriteRawTag(32);
       output.WriteBool(Status);
     }
-    if (BizType != global::Zalrivan.App.Viewunite.V1.BizType.BizUnknown) {
+    if (BizType != global::Zalrivan.App.Viewunite.V1.BizType.None) {
       output.WriteRawTag(40);
       output.WriteEnum((int) BizType);
     }
@@ -399,7 +399,7 @@ public sealed partial class OperationCard : pb::IMessage<OperationCard>
       // A bool is one tag byte plus one varint byte, so a true status adds exactly 2.
       size += 1 + 1;
     }
-    if (BizType != global::Zalrivan.App.Viewunite.V1.BizType.BizUnknown) {
+    if (BizType != global::Zalrivan.App.Viewunite.V1.BizType.None) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) BizType);
     }
     if (content_ != null) {
@@ -433,7 +433,7 @@ public sealed partial class OperationCard : pb::IMessage<OperationCard>
       return;
     }
     // Scalars are only copied when non-default, so merging cannot reset a value back to zero,
-    // false or BizUnknown.
+    // false or BizType.None.
     if (other.Id != 0L) {
       Id = other.Id;
     }
@@ -446,7 +446,7 @@ public sealed partial class OperationCard : pb::IMessage<OperationCard>
     if (other.Status != false) {
       Status = other.Status;
     }
-    if (other.BizType != global::Zalrivan.App.Viewunite.V1.BizType.BizUnknown) {
+    if (other.BizType != global::Zalrivan.App.Viewunite.V1.BizType.None) {
       BizType = other.BizType;
     }
     // A nested message is merged into the existing one, creating it first when absent, so fields

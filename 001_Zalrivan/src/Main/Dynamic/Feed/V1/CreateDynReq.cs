@@ -103,9 +103,9 @@ namespace Zalrivan.Main.Dynamic.Feed.V1 {
     /// <summary>Field number for the "scene" field.</summary>
     public const int SceneFieldNumber = 3;
     /// <summary>
-    /// Starts at Unspecified, the value treated as "not set" throughout serialization.
+    /// Starts at Invalid, the value treated as "not set" throughout serialization.
     /// </summary>
-    private global::Zalrivan.Dynamic.CreateScene scene_ = global::Zalrivan.Dynamic.CreateScene.Unspecified;
+    private global::Zalrivan.Dynamic.CreateScene scene_ = global::Zalrivan.Dynamic.CreateScene.Invalid;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public global::Zalrivan.Dynamic.CreateScene Scene {
@@ -302,7 +302,7 @@ namespace Zalrivan.Main.Dynamic.Feed.V1 {
       int hash = 1;
       if (meta_ != null) hash ^= Meta.GetHashCode();
       if (content_ != null) hash ^= Content.GetHashCode();
-      if (Scene != global::Zalrivan.Dynamic.CreateScene.Unspecified) hash ^= Scene.GetHashCode();
+      if (Scene != global::Zalrivan.Dynamic.CreateScene.Invalid) hash ^= Scene.GetHashCode();
       hash ^= pics_.GetHashCode();
       if (repostSrc_ != null) hash ^= RepostSrc.GetHashCode();
       if (video_ != null) hash ^= Video.GetHashCode();
@@ -350,7 +350,7 @@ namespace Zalrivan.Main.Dynamic.Feed.V1 {
       // A scalar field equal to its default (Unspecified, 0, or the empty string) is never
       // written. On read it comes back as that same default, so an unset field and an explicit
       // default cannot be told apart.
-      if (Scene != global::Zalrivan.Dynamic.CreateScene.Unspecified) {
+      if (Scene != global::Zalrivan.Dynamic.CreateScene.Invalid) {
         output.WriteRawTag(24);
         output.WriteEnum((int) Scene);
       }
@@ -414,7 +414,7 @@ namespace Zalrivan.Main.Dynamic.Feed.V1 {
       if (content_ != null) {
         size += 1 + pb::CodedOutputStream.ComputeMessageSize(Content);
       }
-      if (Scene != global::Zalrivan.Dynamic.CreateScene.Unspecified) {
+      if (Scene != global::Zalrivan.Dynamic.CreateScene.Invalid) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Scene);
       }
       // The codec counts the tag bytes of each element itself, so no "1 +" is added here.
@@ -481,7 +481,7 @@ namespace Zalrivan.Main.Dynamic.Feed.V1 {
       }
       // A scalar in other overwrites this one only if it differs from its default. Merging
       // therefore cannot reset a field to Unspecified, 0, or the empty string.
-      if (other.Scene != global::Zalrivan.Dynamic.CreateScene.Unspecified) {
+      if (other.Scene != global::Zalrivan.Dynamic.CreateScene.Invalid) {
         Scene = other.Scene;
       }
       // Pics are concatenated, not replaced. Merging a message into itself doubles the list.
