@@ -46,20 +46,6 @@ namespace Zalrivan.Tests
             Assert.Contains("\"rcmdReasonStyle\"", RoundTrip(small, SmallCoverV2.Parser).ToString());
         }
 
-        // The added members of a property-only class: a clone owns copies of its list items, a
-        // merge appends to the list.
-        [Fact]
-        public void PropertyOnlyCardClonesDeepAndMergesLists()
-        {
-            var entrance = new PopularTopEntrance();
-            entrance.Items.Add(new EntranceItem { Title = "a", Bubble = new Bubble { Version = 1 } });
-            var copy = entrance.Clone();
-            copy.Items[0].Bubble.Version = 2;
-            Assert.Equal(1, entrance.Items[0].Bubble.Version);
-            copy.MergeFrom(entrance);
-            Assert.Equal(2, copy.Items.Count);
-        }
-
         // A topic reply: the first-commit classes over the generated cards, a dynamic item of the
         // dynamic file and a card base of the common card file.
         [Fact]

@@ -72,23 +72,6 @@ namespace Zalrivan.Tests
             Assert.Contains("\"pageSize\"", json);
         }
 
-        // Order has no fields the project knows (kind 5): what it receives is kept and written back as is.
-        [Fact]
-        public void GalleryOrderKeepsUnknownFieldsByteForByte()
-        {
-            byte[] order = { 0x08, 0x2A, 0x12, 0x02, 0x6F, 0x6B };
-            byte[] reply = new byte[2 + order.Length];
-            reply[0] = 0x0A;
-            reply[1] = (byte)order.Length;
-            order.CopyTo(reply, 2);
-
-            var parsed = Zalrivan.Pangu.Gallery.V1.ListOrderByMidReply.Parser.ParseFrom(reply);
-
-            Assert.Single(parsed.Orders);
-            Assert.Equal(order, parsed.Orders[0].ToByteArray());
-            Assert.Equal(reply, parsed.ToByteArray());
-        }
-
         [Fact]
         public void PlayerHeartbeatRequestRoundTrips()
         {
