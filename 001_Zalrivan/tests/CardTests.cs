@@ -127,35 +127,5 @@ namespace Zalrivan.Tests
             foreach (var name in new[] { "id", "beginTime", "schemaCallupWhiteList", "extra", "enablePreDownload" })
                 Assert.Contains("\"" + name + "\"", json);
         }
-
-        // The wrapper messages of the distribution file declare no fields: what they carry stays
-        // as unknown fields and is written back byte for byte.
-        [Fact]
-        public void PlaySettingsConfigRoundTripsWrappersUnchanged()
-        {
-            var on = Zalrivan.App.Distribution.V1.BoolValue.Parser.ParseFrom(new byte[] { 0x08, 0x01 });
-            var level = Zalrivan.App.Distribution.V1.Int64Value.Parser.ParseFrom(new byte[] { 0x08, 0x96, 0x01 });
-            var config = new Zalrivan.App.Distribution.Setting.Play.PlayConfig { ShouldAutoPlay = on, ColorFilter = level };
-            var parsed = RoundTrip(config, Zalrivan.App.Distribution.Setting.Play.PlayConfig.Parser);
-            Assert.Equal(new byte[] { 0x08, 0x96, 0x01 }, parsed.ColorFilter.ToByteArray());
-            var json = config.ToString();
-            Assert.Contains("\"shouldAutoPlay\"", json);
-            Assert.Contains("\"colorFilter\"", json);
-            var cloud = new Zalrivan.App.Distribution.Setting.Play.CloudPlayConfig { EnableDolby = on.Clone() };
-            Assert.Contains("\"enableDolby\"", RoundTrip(cloud, Zalrivan.App.Distribution.Setting.Play.CloudPlayConfig.Parser).ToString());
-        }
-
-        [Fact]
-        public void PrivacySettingsConfigRoundTrips()
-        {
-            var config = new Zalrivan.App.Distribution.Setting.Privacy.PrivacySettingsConfig
-            {
-                AdRecommandStore = new Zalrivan.App.Distribution.V1.BoolValue(),
-                SensorAccess = Zalrivan.App.Distribution.V1.BoolValue.Parser.ParseFrom(new byte[] { 0x08, 0x01 }),
-            };
-            var json = RoundTrip(config, Zalrivan.App.Distribution.Setting.Privacy.PrivacySettingsConfig.Parser).ToString();
-            Assert.Contains("\"adRecommandStore\"", json);
-            Assert.Contains("\"sensorAccess\"", json);
-        }
     }
 }

@@ -29,6 +29,25 @@ namespace Zalrivan.Tests
             Assert.Equal(typeof(DynRcmdReply), method.OutputType.ClrType);
         }
 
+        // DynAll: a page of the feed that the handler answers (a dynamic list of two items, each with
+        // an author module and a dynamic module holding an archive) reaches the client whole.
+        [Fact]
+        public void DynAllClientReceivesTheFeed()
+        {
+            var client = new DynamicV2.DynamicClient(new InProcessInvoker(binder => DynamicV2.BindService(binder, new DynamicService())));
+
+            var reply = client.DynAll(new DynAllReq { Offset = "o1", RefreshType = Refresh.Refresh_History });
+
+            Assert.Equal(DynamicService.FeedPage("o1", 2), reply);
+            Assert.Equal(2, reply.DynamicList.List.Count);
+            Assert.Equal(Module.ModuleItemOneofCase.ModuleDynamic, reply.DynamicList.List[1].Modules[1].ModuleItemCase);
+            var json = reply.ToString();
+            foreach (var name in new[] { "dynamicList", "historyOffset", "modules", "moduleAuthor", "moduleDynamic", "dynArchive", "avid" })
+            {
+                Assert.Contains("\"" + name + "\"", json);
+            }
+        }
+
         // Campus: request and reply are kind-5 messages; what the client sends reaches the handler
         // and what it answers reaches the client, byte for byte.
         [Fact]
@@ -48,6 +67,28 @@ namespace Zalrivan.Tests
             public override Task<DynSearchReply> DynSearch(DynSearchReq request, ServerCallContext context)
             {
                 return Task.FromResult(new DynSearchReply { SearchInfo = new SearchInfo { Title = request.Keyword, Total = request.Page } });
+            }
+
+            public override Task<DynAllReply> DynAll(DynAllReq request, ServerCallContext context)
+            {
+                return Task.FromResult(FeedPage(request.RefreshType == Refresh.Refresh_History ? request.Offset : "", 2));
+            }
+
+            public static DynAllReply FeedPage(string historyOffset, int items)
+            {
+                var list = new DynamicList { HistoryOffset = historyOffset, HasMore = true };
+                for (int i = 1; i <= items; i++)
+                {
+                    list.List.Add(new DynamicItem
+                    {
+                        Modules =
+                        {
+                            new Module { ModuleAuthor = new ModuleAuthor { Mid = i, Author = new UserInfo { Mid = i, Name = "up" + i } } },
+                            new Module { ModuleDynamic = new ModuleDynamic { DynArchive = new MdlDynArchive { Avid = 100 + i, Title = "video" + i } } },
+                        },
+                    });
+                }
+                return new DynAllReply { DynamicList = list };
             }
         }
 

@@ -31,9 +31,9 @@ namespace Zalrivan.Tests
         public void EmptyMessageKeepsWhatItReceives()
         {
             byte[] bytes = { 0x08, 0x96, 0x01, 0x12, 0x02, 0x68, 0x69, 0x19, 1, 2, 3, 4, 5, 6, 7, 8, 0x25, 9, 8, 7, 6 };
-            var reply = DynAllReply.Parser.ParseFrom(bytes);
+            var reply = DynTabReply.Parser.ParseFrom(bytes);
             Assert.Equal(bytes, reply.ToByteArray());
-            Assert.Equal(reply, DynAllReply.Parser.ParseFrom(reply.Clone().ToByteArray()));
+            Assert.Equal(reply, DynTabReply.Parser.ParseFrom(reply.Clone().ToByteArray()));
         }
 
         private static T RoundTrip<T>(T message, MessageParser<T> parser, params string[] jsonNames) where T : IMessage<T>

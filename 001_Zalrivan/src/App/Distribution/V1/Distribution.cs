@@ -25,13 +25,14 @@ namespace Zalrivan.App.Distribution.V1 {
       byte[] descriptorData = global::System.Convert.FromBase64String(
           string.Concat(
             "Ci9iaWxpYmlsaS9hcHAvZGlzdHJpYnV0aW9uL3YxL2Rpc3RyaWJ1dGlvbi5w",
-            "cm90bxIcYmlsaWJpbGkuYXBwLmRpc3RyaWJ1dGlvbi52MSILCglCb29sVmFs",
-            "dWUiDAoKSW50NjRWYWx1ZWIGcHJvdG8z"));
+            "cm90bxIcYmlsaWJpbGkuYXBwLmRpc3RyaWJ1dGlvbi52MSIhCglCb29sVmFs",
+            "dWUSFAoFdmFsdWUYASABKAhSBXZhbHVlIiIKCkludDY0VmFsdWUSFAoFdmFs",
+            "dWUYASABKANSBXZhbHVlYgZwcm90bzM="));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::Zalrivan.App.Distribution.V1.BoolValue), global::Zalrivan.App.Distribution.V1.BoolValue.Parser, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Zalrivan.App.Distribution.V1.Int64Value), global::Zalrivan.App.Distribution.V1.Int64Value.Parser, null, null, null, null, null)
+            new pbr::GeneratedClrTypeInfo(typeof(global::Zalrivan.App.Distribution.V1.BoolValue), global::Zalrivan.App.Distribution.V1.BoolValue.Parser, new[]{ "Value" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Zalrivan.App.Distribution.V1.Int64Value), global::Zalrivan.App.Distribution.V1.Int64Value.Parser, new[]{ "Value" }, null, null, null, null)
           }));
     }
     #endregion
@@ -61,11 +62,21 @@ namespace Zalrivan.App.Distribution.V1 {
     partial void OnConstruction();
 
     public BoolValue(BoolValue other) : this() {
+      value_ = other.value_;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
     public BoolValue Clone() {
       return new BoolValue(this);
+    }
+
+    public const int ValueFieldNumber = 1;
+    private bool value_;
+    public bool Value {
+      get { return value_; }
+      set {
+        value_ = value;
+      }
     }
 
     public override bool Equals(object other) {
@@ -79,11 +90,13 @@ namespace Zalrivan.App.Distribution.V1 {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if (Value != other.Value) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
     public override int GetHashCode() {
       int hash = 1;
+      if (Value != false) hash ^= Value.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -99,6 +112,10 @@ namespace Zalrivan.App.Distribution.V1 {
     }
 
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (Value != false) {
+        output.WriteRawTag(8);
+        output.WriteBool(Value);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
@@ -106,6 +123,9 @@ namespace Zalrivan.App.Distribution.V1 {
 
     public int CalculateSize() {
       int size = 0;
+      if (Value != false) {
+        size += 1 + 1;
+      }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -115,6 +135,9 @@ namespace Zalrivan.App.Distribution.V1 {
     public void MergeFrom(BoolValue other) {
       if (other == null) {
         return;
+      }
+      if (other.Value != false) {
+        Value = other.Value;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
@@ -134,6 +157,10 @@ namespace Zalrivan.App.Distribution.V1 {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 8: {
+            Value = input.ReadBool();
+            break;
+          }
         }
       }
     }
@@ -163,11 +190,21 @@ namespace Zalrivan.App.Distribution.V1 {
     partial void OnConstruction();
 
     public Int64Value(Int64Value other) : this() {
+      value_ = other.value_;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
     public Int64Value Clone() {
       return new Int64Value(this);
+    }
+
+    public const int ValueFieldNumber = 1;
+    private long value_;
+    public long Value {
+      get { return value_; }
+      set {
+        value_ = value;
+      }
     }
 
     public override bool Equals(object other) {
@@ -181,11 +218,13 @@ namespace Zalrivan.App.Distribution.V1 {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if (Value != other.Value) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
     public override int GetHashCode() {
       int hash = 1;
+      if (Value != 0L) hash ^= Value.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -201,6 +240,10 @@ namespace Zalrivan.App.Distribution.V1 {
     }
 
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (Value != 0L) {
+        output.WriteRawTag(8);
+        output.WriteInt64(Value);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
@@ -208,6 +251,9 @@ namespace Zalrivan.App.Distribution.V1 {
 
     public int CalculateSize() {
       int size = 0;
+      if (Value != 0L) {
+        size += 1 + pb::CodedOutputStream.ComputeInt64Size(Value);
+      }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -217,6 +263,9 @@ namespace Zalrivan.App.Distribution.V1 {
     public void MergeFrom(Int64Value other) {
       if (other == null) {
         return;
+      }
+      if (other.Value != 0L) {
+        Value = other.Value;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
@@ -236,6 +285,10 @@ namespace Zalrivan.App.Distribution.V1 {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 8: {
+            Value = input.ReadInt64();
+            break;
+          }
         }
       }
     }
