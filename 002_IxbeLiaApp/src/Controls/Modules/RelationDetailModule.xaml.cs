@@ -27,7 +27,7 @@ public sealed partial class RelationDetailModule : RelationDetailModuleBase
 /// Non-generic base so XAML can name it as root, since XAML cannot declare the generic
 /// ReactiveUserControl directly.
 /// </summary>
-public abstract class RelationDetailModuleBase : ReactiveUserControl<RelationDetailViewModel>
+public abstract partial class RelationDetailModuleBase : ReactiveUserControl<RelationDetailViewModel>
 {
 
 }

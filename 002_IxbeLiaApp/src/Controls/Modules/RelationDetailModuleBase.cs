@@ -7,6 +7,6 @@ namespace IxbeLia.App.Controls.Modules;
 /// Non-generic base closing the generic type argument, so XAML views for follows or followers can
 /// derive from it directly.
 /// </summary>
-public abstract class RelationDetailModuleBase : ReactiveUserControl<RelationDetailViewModel>
+public abstract partial class RelationDetailModuleBase : ReactiveUserControl<RelationDetailViewModel>
 {
 }
